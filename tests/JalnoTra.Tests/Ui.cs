@@ -4,6 +4,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
+// The forms share static globals and one display: test classes run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace JalnoTra.Tests
 {
     /// <summary>

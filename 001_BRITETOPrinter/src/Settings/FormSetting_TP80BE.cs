@@ -598,7 +598,7 @@ namespace BRITETO.Printer.Settings
 
                     byte[] readstr = new byte[2];
                     this.printer.ReadData(ref readstr);
-                    txtAdValue.Text = BitConverter.ToInt32(readstr, 0).ToString();
+                    txtAdValue.Text = BitConverter.ToInt16(readstr, 0).ToString();
                     txtSupport_AdValue.Text = "";
 
                     byte[] cmdQuery_AdValue = { 0x1D, 0x49, 0x4B };
@@ -607,7 +607,7 @@ namespace BRITETO.Printer.Settings
 
                     byte[] readstr2 = new byte[2];
                     this.printer.ReadData(ref readstr2);
-                    txtAdThreshold.Text = BitConverter.ToInt32(readstr2, 0).ToString();
+                    txtAdThreshold.Text = BitConverter.ToInt16(readstr2, 0).ToString();
                     txtSupport_AdThreshold.Text = "";
                 }
                 // This runs after the query above and replaces the value shown in txtAdValue with
