@@ -310,7 +310,7 @@ public partial class FormFunctionTest : Form
 						// The TP80N-H rename is nested inside the TP80N-M branch, so it only
 						// happens for an Ethernet-only printer, and only in the factory list
 						// style.
-						if (GlobalCmnVar.BRITETOSupportPrinterList_Style_Type == GlobalConstVar.CV_BRITETOSupportPrinterList_Style__01_DalnerixFactory)
+						if (Standard.BRITETOSupportPrinterList_Style_Type == GlobalConstVar.CV_BRITETOSupportPrinterList_Style__01_DalnerixFactory)
 						{
 							if(printer.GetConnectPort(Command_Key.PARA_Netpage_UserName))
 							{
@@ -381,7 +381,7 @@ public partial class FormFunctionTest : Form
 				printer.ReadOldData();
 			// This line dereferences printer outside the null check above, so a null printer
 			// throws here and lands in the catch block.
-			GlobalUtilityVar.TempLog(printer.ReadTimeout.ToString());
+			GlobalCmnVar.TempLog(printer.ReadTimeout.ToString());
 
 			// Update type selection: each check runs only while zB is false, so the first list
 			// that matches wins. Moving a check up or down changes the method used for any model
@@ -771,7 +771,7 @@ public partial class FormFunctionTest : Form
 			// The port is always closed on exit, including after return and after an exception.
 			if (printer != null)
 			{
-				GlobalUtilityVar.TempLog(printer.ReadTimeout.ToString());
+				GlobalCmnVar.TempLog(printer.ReadTimeout.ToString());
 				printer.ClosePort();
 			}
 		}

@@ -112,7 +112,7 @@ namespace JalnoTra
             {
                 MessageBox.Show(MyResources.SendDataErr);
                 Close();
-                GlobalUtilityVar.TempLog(ex.Message);
+                GlobalCmnVar.TempLog(ex.Message);
                 return;
             }
             finally
