@@ -143,6 +143,7 @@ namespace JalnoTra.Tests
                 Ui.Click(dialog, "btnGet");
                 density = Text(dialog, "comboBox1");
                 setEnabled = Ui.Field<Button>(dialog, "btnSet").Enabled;
+                Ui.Click(dialog, "btnGetAdA");
             });
 
             Assert.Equal("TP80BE | NET | 127.0.0.1:" + standIn.Port, list.lstPrinter.Text);
@@ -150,6 +151,10 @@ namespace JalnoTra.Tests
             Assert.Equal("6", density);
             Assert.True(setEnabled);
             Assert.Equal("TP80BE", GlobalCmnDalnerixVar.CurrBriteto.TheModelName);
+            // The stand-in, like a printer, serves one connection at a time: the form's is over.
+            var next = new Standard("TP80BE") { PortType = "NET", PortName = "127.0.0.1:" + standIn.Port };
+            Assert.Equal("321", new PrinterGDS(next).GetVal(PrinterGDS.PARA_AdValueOne));
+            next.ClosePort();
         }
 
         [Fact]

@@ -70,6 +70,9 @@ namespace BRITETO.Printer.PrinterConfigure
             {
                 frmSetting.ShowDialog();
             }
+            // The form's Get AD leaves the port open; the printer is this method's own, so its
+            // connection ends with the form and the printer is free for the next one.
+            tmpPrinter.ClosePort();
         }
 
         /// <summary>
