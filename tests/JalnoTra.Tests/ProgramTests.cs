@@ -255,7 +255,13 @@ namespace JalnoTra.Tests
             Assert.Equal("YMode", dialog.FileType);
             Assert.Same(CurrentPrinter(), dialog.Printer);
             Assert.True(dialog.Printer.IsPortOpen);
-            dialog.Printer.ClosePort();
+
+            // Choosing an entry again releases the port the YModem button left open, so the
+            // stand-in (one connection at a time, like a printer) answers the new printer.
+            ListBox lstPrinter = Ui.Field<ucPrinterListWithConfigure>(form, "ucPrinterListWithConfigure1").lstPrinter;
+            lstPrinter.SelectedIndex = lstPrinter.Items.Add(NetEntry("TP80BE"));
+            Assert.Equal(new[] { "FormDFU" }, Ui.Run(() => Ui.Click(form, "btnFWUpdate")));
+            Assert.False(dialog.Printer.IsPortOpen);
         }
 
         [Fact]
