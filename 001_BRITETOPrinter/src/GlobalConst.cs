@@ -116,10 +116,10 @@ namespace BRITETO.Printer
         public static string DFU_MPT725 = ",MPT725,";
         public static string DFU_YModem = ",";
         public static string DFU_Command_NoCall = ",";
-        public static string DFU_Command = ",";
+        public static string DFU_Command = ",T3180,";
         public static string FormConfigurationPrinting_Downkey_T3180 = ",T3180,";
         public static string PPTII_Serial = ",PPTII-A(COM),";
-        public static string UpdateFirmwareDfuBin = ",";
+        public static string UpdateFirmwareDfuBin = ",HC-D310,";
         public static string UpdateFirmwareBin = ",";
         public static string UpdateFirmwareOta1B = ",";
         public static string YivDFUMox2 = ",";

@@ -18,7 +18,6 @@ namespace JalnoTra.Tests
     public class ProgramTests : IDisposable
     {
         private readonly StandInPrinter standIn = new StandInPrinter();
-        private readonly string savedDfuBin = GlobalConst.UpdateFirmwareDfuBin;
         private FormFunctionTest form;
         private string tempFile;
 
@@ -41,7 +40,6 @@ namespace JalnoTra.Tests
             GlobalDevBriteto.MY_SetPrinter(null);
             GlobalDalnerixVar.PrinterBasName = "";
             GlobalConst.Isi9Cut = false;
-            GlobalConst.UpdateFirmwareDfuBin = savedDfuBin;
             Program.ProgramType = "";
             if (tempFile != null)
             {
@@ -332,14 +330,15 @@ namespace JalnoTra.Tests
         [InlineData("MPT725 | COM | COM3 | 115200", "FormDFUByYModem", "COM3,115200")]
         [InlineData("MPT725 | NET | 127.0.0.1:{0}", "FormDFU", "")]
         [InlineData("PPTII-A(COM) | LPT | /dev/null", "FormDFUUpdata", "")]
-        public void PortBoundMethodsNeedTheirPort(string entry, string dialog, string comSetting)
+        [InlineData("T3180 | NET | 127.0.0.1:{0}", "FormDFUUpdata", GlobalConstVar.CV_DownFileType_Bin_WithDoEnterOtaInHead_WithDoOtaInPacket)]
+        public void ListedModelsOpenTheDialogOfTheirMethodWithItsSetting(string entry, string dialog, string setting)
         {
-            string handedComSetting = "";
+            string handedSetting = "";
 
-            var shown = FirmwareUpdate(string.Format(entry, standIn.Port), d => handedComSetting = (d as FormDFUByYModem)?.ComSetting ?? "");
+            var shown = FirmwareUpdate(string.Format(entry, standIn.Port), d => handedSetting = (d as FormDFUByYModem)?.ComSetting ?? (d as FormDFUUpdata)?.FileType ?? "");
 
             Assert.Equal(new[] { dialog }, shown);
-            Assert.Equal(comSetting, handedComSetting);
+            Assert.Equal(setting, handedSetting);
         }
 
         [Theory]
@@ -349,7 +348,6 @@ namespace JalnoTra.Tests
         [InlineData("", "btnCancel", new[] { "FormDownFirmwareSelType", "FormDFU" })]
         public void DfuBinModelsTakeTheReportedMethodElseAsk(string reported, string choice, string[] expected)
         {
-            GlobalConst.UpdateFirmwareDfuBin = ",HC-D310,";
             standIn.Values["update_method"] = reported;
             string fileType = null;
 
