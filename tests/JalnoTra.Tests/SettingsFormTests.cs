@@ -290,11 +290,14 @@ namespace JalnoTra.Tests
             Settle(() => Log().Contains("doactive reset_printer"));
             Type(form, "txtAdThreshold", "");
             Click(form, "btnGetAdA");
+            string threshold = Text(form, "txtAdThreshold");
+            Click(form, "btnGet");
 
             Assert.Equal(new[] { ResourceMine.SetOKRestaring }, shown);
             Assert.Equal(Le32(512), standIn.GetKey(UserArea, KeyAdThresholdTP80BL, 4));
             Assert.Equal(Le32(0), standIn.GetKey(UserArea, KeyAdThreshold, 4));
-            Assert.Equal("512", Text(form, "txtAdThreshold"));
+            Assert.Equal("512", threshold);
+            Assert.Equal("1234", Shown(form, "txtAdValue"));
         }
 
         [Fact]
@@ -316,6 +319,7 @@ namespace JalnoTra.Tests
         [Fact]
         public void SetAdOnTP806LSendsGsILAndTheNextGetAdShowsIt()
         {
+            standIn.AdValue = 640;
             var form = Open("TP806L");
             Type(form, "txtAdThreshold", "300");
 
@@ -328,6 +332,7 @@ namespace JalnoTra.Tests
             Assert.Equal(300, standIn.AdThreshold);
             Assert.Contains("raw 1D494C", Log());
             Assert.Equal("300", Text(form, "txtAdThreshold"));
+            Assert.Equal("640", Text(form, "txtAdValue"));
         }
 
         [Theory]

@@ -367,7 +367,7 @@ namespace BRITETO.Printer.Settings
                 }
                 if (iR > 0)
                 {
-                    txtAdValue.Text = System.Text.Encoding.Default.GetString(arrayByteTemp);
+                    txtAdValue.Text = System.BitConverter.ToInt16(arrayByteTemp, 0).ToString();
                 }
                 txtSupport_AdValue.Text = "";
 

@@ -572,8 +572,8 @@ namespace BRITETO.Printer.Settings
 
                     byte[] readstr = new byte[4];
                     this.printer.ReadData(ref readstr);
-                    // Four reply bytes are taken as one little-endian Int32 to form the value.
-                    txtAdValue.Text = BitConverter.ToInt32(readstr, 0).ToString();
+                    // The getval reply is text, as in the POS80K branch.
+                    txtAdValue.Text = Encoding.Default.GetString(readstr);
                     txtSupport_AdValue.Text = "";
 
 
