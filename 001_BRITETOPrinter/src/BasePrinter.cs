@@ -274,24 +274,30 @@ namespace BRITETO.Printer
         }
 
         /// <summary>
-        /// The code page name of an ESC t value; a value with no name comes back as it is.
+        /// The ESC t values and their code page names.
+        /// </summary>
+        private static readonly string[,] CodeTables =
+        {
+            { "0", "PC437" }, { "1", "Katakana" }, { "2", "PC850" }, { "3", "PC860" }, { "4", "PC863" },
+            { "5", "PC865" }, { "16", "WPC1252" }, { "17", "PC866" }, { "18", "PC852" }, { "19", "PC858" },
+        };
+
+        /// <summary>
+        /// The code page name of an ESC t value, or with a name in tmpfTable, that name's value;
+        /// what the table does not hold comes back as it is.
         /// </summary>
         public string GetCodeTableIndex(string tmpfTable, string tmpfValue)
         {
-            switch (tmpfValue)
+            int iFrom = tmpfTable == "" ? 0 : 1;
+            string sKey = tmpfTable == "" ? tmpfValue : tmpfTable;
+            for (int i = 0; i < CodeTables.GetLength(0); i++)
             {
-                case "0": return "PC437";
-                case "1": return "Katakana";
-                case "2": return "PC850";
-                case "3": return "PC860";
-                case "4": return "PC863";
-                case "5": return "PC865";
-                case "16": return "WPC1252";
-                case "17": return "PC866";
-                case "18": return "PC852";
-                case "19": return "PC858";
+                if (CodeTables[i, iFrom] == sKey)
+                {
+                    return CodeTables[i, 1 - iFrom];
+                }
             }
-            return tmpfValue;
+            return sKey;
         }
 
         /// <summary>

@@ -207,6 +207,41 @@ namespace JalnoTra.Tests
         }
 
         [Fact]
+        public void SetWritesTheShownValuesBackToTheirKeysSavesAndRestarts()
+        {
+            standIn.SetKey(UserArea, Command_Key.PARA_print_density, new byte[] { 5 });
+            standIn.SetKey(UserArea, Command_Key.PARA_character_code_page, new byte[] { 1 });
+            var form = Open("TP80BE");
+            Click(form, "btnGet");
+            Ui.Field<ComboBox>(form, "comboBox1").Text = "7";
+            Ui.Field<ComboBox>(form, "cmbCodepage").Text = "PC850";
+
+            var shown = Click(form, "btnSet");
+            Settle(() => Log().Contains("doactive reset_printer"));
+
+            Assert.Equal(new[] { ResourceMine.SetOKRestaring }, shown);
+            Assert.Equal(new byte[] { 7 }, standIn.GetKey(UserArea, Command_Key.PARA_print_density, 1));
+            Assert.Equal(new byte[] { 2 }, standIn.GetKey(UserArea, Command_Key.PARA_character_code_page, 1));
+            Assert.Contains("doactive save_param_zone", Log());
+        }
+
+        [Fact]
+        public void SetLeavesOutAControlThatGetLeftEmpty()
+        {
+            // A volume of 0 has no item: Get leaves the volume box empty.
+            standIn.SetKey(UserArea, Command_Key.PARA_buzzer_volum, new byte[] { 0 });
+            var form = Open("TP80BE");
+            Click(form, "btnGet");
+
+            Click(form, "btnSet");
+            Settle(() => Log().Contains("doactive reset_printer"));
+
+            Assert.Equal(-1, Index(form, "cmbBuzzerSoundVolume"));
+            Assert.Contains("setkey 1:" + Command_Key.PARA_buzzer_enable + ":4", Log());
+            Assert.DoesNotContain(Log(), line => line.StartsWith("setkey 1:" + Command_Key.PARA_buzzer_volum + ":"));
+        }
+
+        [Fact]
         public void GetAdReadsTheThresholdKeyOnTheCommonPath()
         {
             standIn.SetKey(UserArea, KeyAdThreshold, Le32(321));

@@ -441,10 +441,6 @@ namespace BRITETO.Printer.Settings
 
             int HResult = GlobalConstVar.CSKRState_Fail;
 
-            bool IsDevReadDoActiveRes = false;
-
-            int DoSaveParamZone_state = 0;
-
             // Nothing is sent to the printer unless the form data passes the check.
             if (!CheckTheData_WhenClickBtnSetAdA(ref errorInfo))
             {
@@ -567,76 +563,11 @@ namespace BRITETO.Printer.Settings
                     }
                 }
 
-                //IsDevReadDoActiveRes
-                if (GlobalConst.FTN_DevReadDoActiveRes.Contains("," + printer.ModelName + ","))
-                {
-                    IsDevReadDoActiveRes = true;
-                }
-
                 // ret, isError and HResult are passed by reference and receive the result of the
                 // common threshold set.
                 Action_SetAdThreshold(ref ret, CIsExecuteOld0, ref isError, ioh1, ref HResult);
 
-                if (GlobalConst.FTN_DoSaveParamZone.Contains("," + printer.ModelName + ","))
-                {
-                    if (GlobalDevBriteto.Is_DOSaveParamZone == true)
-                    {
-                        // Waits, then clears the read buffer, so the save-zone reply read below is
-                        // not mixed with stale bytes.
-                        Thread.Sleep(GlobalConstVar.CWaitTimeBeforeRead02);
-
-                        GlobalDalnerixVar.ClearReadBuffer(printer);
-
-                        P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
-
-                        if (IsDevReadDoActiveRes)
-                        {
-                            try
-                            {
-                                // A failure while reading the save reply is ignored, so the
-                                // restart and success message still run.
-                                P_GDS.DevReadDoActiveRes_DoSaveParamZone(ref DoSaveParamZone_state);
-                            }
-                            catch
-                            {
-                            }
-                        }
-                    }
-
-                }
-                else
-                {
-                    P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
-                }
-
-                // The pause and ReadOldData drain whatever the printer sent back before the
-                // restart command.
-                System.Threading.Thread.Sleep(100);
-
-                this.printer.ReadOldData();
-
-                // No restart is sent for models in FTN_N_IsSendRestartWhenSetPara, or when the OEM
-                // flag equals 1.
-                if (!GlobalConst.FTN_N_IsSendRestartWhenSetPara.Contains("," + printer.ModelName + ",")
-                    && GlobalCmnDalnerixVar.OemTC.Dev_IsNotSendRestartWhenSetPara != 1)
-                {
-                    P_GDS.DoActive(PrinterGDS.DO_reset_printer);
-                }
-
-                // The success text depends on the model list. The default message says the printer
-                // is restarting.
-                if (GlobalConst.FTN_SetOkTip_Type1.Contains("," + printer.ModelName + ","))
-                {
-                    MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
-                }
-                else if (GlobalConst.FTN_SetOkTip_Type2.Contains("," + printer.ModelName + ","))
-                {
-                    MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsSuccess);
-                }
-                else
-                {
-                    MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SetOKRestaring);
-                }
+                Action_SaveParaZoneAndRestart();
             }
             catch (Exception e3)
             {
@@ -657,6 +588,85 @@ namespace BRITETO.Printer.Settings
 
                 // The temporary cursor override that was set at the start of try is released.
                 GlobalCmnVar.Cursor_OfTemp_OfOld_UseIsY = false;
+            }
+        }
+
+        /// <summary>
+        /// The common end of a set, after the values are written: saves the parameter zone,
+        /// restarts the printer unless the model list or the OEM flag says not to, and shows the
+        /// success message that the model list chooses.
+        /// </summary>
+        private void Action_SaveParaZoneAndRestart()
+        {
+        bool IsDevReadDoActiveRes = false;
+
+        int DoSaveParamZone_state = 0;
+
+            //IsDevReadDoActiveRes
+            if (GlobalConst.FTN_DevReadDoActiveRes.Contains("," + printer.ModelName + ","))
+            {
+                IsDevReadDoActiveRes = true;
+            }
+
+            if (GlobalConst.FTN_DoSaveParamZone.Contains("," + printer.ModelName + ","))
+            {
+                if (GlobalDevBriteto.Is_DOSaveParamZone == true)
+                {
+                    // Waits, then clears the read buffer, so the save-zone reply read below is
+                    // not mixed with stale bytes.
+                    Thread.Sleep(GlobalConstVar.CWaitTimeBeforeRead02);
+
+                    GlobalDalnerixVar.ClearReadBuffer(printer);
+
+                    P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
+
+                    if (IsDevReadDoActiveRes)
+                    {
+                        try
+                        {
+                            // A failure while reading the save reply is ignored, so the
+                            // restart and success message still run.
+                            P_GDS.DevReadDoActiveRes_DoSaveParamZone(ref DoSaveParamZone_state);
+                        }
+                        catch
+                        {
+                        }
+                    }
+                }
+
+            }
+            else
+            {
+                P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
+            }
+
+            // The pause and ReadOldData drain whatever the printer sent back before the
+            // restart command.
+            System.Threading.Thread.Sleep(100);
+
+            this.printer.ReadOldData();
+
+            // No restart is sent for models in FTN_N_IsSendRestartWhenSetPara, or when the OEM
+            // flag equals 1.
+            if (!GlobalConst.FTN_N_IsSendRestartWhenSetPara.Contains("," + printer.ModelName + ",")
+                && GlobalCmnDalnerixVar.OemTC.Dev_IsNotSendRestartWhenSetPara != 1)
+            {
+                P_GDS.DoActive(PrinterGDS.DO_reset_printer);
+            }
+
+            // The success text depends on the model list. The default message says the printer
+            // is restarting.
+            if (GlobalConst.FTN_SetOkTip_Type1.Contains("," + printer.ModelName + ","))
+            {
+                MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
+            }
+            else if (GlobalConst.FTN_SetOkTip_Type2.Contains("," + printer.ModelName + ","))
+            {
+                MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsSuccess);
+            }
+            else
+            {
+                MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SetOKRestaring);
             }
         }
 

@@ -1326,6 +1326,7 @@ namespace BRITETO.Printer.Settings
             this.btnSet.TabIndex = 2;
             this.btnSet.Text = "Set";
             this.btnSet.UseVisualStyleBackColor = true;
+            this.btnSet.Click += new System.EventHandler(this.btnSet_Click);
             // 
             // btnGetAdA
             // 
