@@ -598,9 +598,9 @@ namespace BRITETO.Printer.Settings
         /// </summary>
         private void Action_SaveParaZoneAndRestart()
         {
-        bool IsDevReadDoActiveRes = false;
+            bool IsDevReadDoActiveRes = false;
 
-        int DoSaveParamZone_state = 0;
+            int DoSaveParamZone_state = 0;
 
             //IsDevReadDoActiveRes
             if (GlobalConst.FTN_DevReadDoActiveRes.Contains("," + printer.ModelName + ","))

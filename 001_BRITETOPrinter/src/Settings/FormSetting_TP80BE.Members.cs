@@ -216,8 +216,6 @@ namespace BRITETO.Printer.Settings
         private void btnSet_Click(object sender, EventArgs e)
         {
             string strModel = "," + printer.ModelName + ",";
-            string strBareModel = GlobalCmnDalnerixVar.ModelName2ModelName(strModel);
-            byte[] byteOutBuzzer = new byte[4];
             bool isOpen = printer.IsPortOpen;
             try
             {
@@ -298,7 +296,7 @@ namespace BRITETO.Printer.Settings
                         Action_SetRadio(Command_Key.PARA_poweron_cut, new[] { radioButton4, radioButton3 }, new[] { 1, 0 });
                     }
                 }
-                if (GlobalCmnVar.ContainsBritetoName(strBareModel, GlobalConst.CutterButtonSetting))
+                if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.CutterButtonSetting))
                 {
                     Action_SetRadio(Command_Key.PARA_cut_mode, new[] { radioButton17, radioButton18 }, new[] { 0, 1 });
                 }
@@ -308,20 +306,20 @@ namespace BRITETO.Printer.Settings
 
                 //蜂鸣器: byte 0 is the flag, bytes 1 to 3 count, time and pause; type B has the type
                 //in byte 1 and the beep time in bytes 2 and 3, low byte first.
-                if (!GlobalCmnVar.ContainsBritetoName(strBareModel, GlobalConst.FTN_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__02_IsN)
+                if (!GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.FTN_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__02_IsN)
                     && Action_IsFilled(txtBuzzerInBuzzerBeepTimes, txtBuzzerInBuzzerBeepingTime, txtBuzzerInBuzzerTimeForStopBeeping))
                 {
                     Action_SetBytes(Command_Key.PARA_cut_buzzer_enable, chkBuzzerInBuzzerState.Checked ? 1 : 0,
                         int.Parse(txtBuzzerInBuzzerBeepTimes.Text), int.Parse(txtBuzzerInBuzzerBeepingTime.Text), int.Parse(txtBuzzerInBuzzerTimeForStopBeeping.Text));
                 }
-                if (GlobalCmnVar.ContainsBritetoName(strBareModel, GlobalConst.FTN_BuzzerB_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY)
+                if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.FTN_BuzzerB_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY)
                     && BuzzerB_cmbBuzzerType.SelectedIndex >= 0 && Action_IsFilled(BuzzerB_txtBeepingTime))
                 {
                     int iBeepingTime = int.Parse(BuzzerB_txtBeepingTime.Text);
                     Action_SetBytes(Command_Key.PARA_cut_buzzer_enable, BuzzerB_chkBuzzerBuzzerState_checkBox2.Checked ? 1 : 0,
                         int.Parse(M_DictBuzzerType.First(p => p.Value == BuzzerB_cmbBuzzerType.Text).Key), iBeepingTime % 256, iBeepingTime / 256);
                 }
-                if (GlobalCmnVar.ContainsBritetoName(strBareModel, GlobalConst.FTN_BuzzerC_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY)
+                if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.FTN_BuzzerC_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY)
                     && Action_IsFilled(BuzzerC_txtBuzzerInBuzzerBeepTimes, BuzzerC_txtBuzzerInBuzzerBeepingTime, BuzzerC_txtBuzzerInBuzzerTimeForStopBeeping))
                 {
                     Action_SetBytes(Command_Key.PARA_cut_buzzer_enable, chkBuzzerInBuzzerState.Checked ? 1 : 0,
@@ -329,8 +327,8 @@ namespace BRITETO.Printer.Settings
                 }
                 // The cover buzzer's bytes 0 and 1 and its bytes 2 and 3 are shown by two lists'
                 // boxes: both go into one write.
-                bool isOutBuzzer = GlobalCmnVar.ContainsBritetoName(strBareModel, GlobalConst.FTN_Buzzer_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY);
-                bool isOutBuzzerC = GlobalCmnVar.ContainsBritetoName(strBareModel, GlobalConst.FTN_BuzzerC_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY);
+                bool isOutBuzzer = GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.FTN_Buzzer_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY);
+                bool isOutBuzzerC = GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.FTN_BuzzerC_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY);
                 if ((isOutBuzzer || isOutBuzzerC)
                     && (!isOutBuzzer || Action_IsFilled(txtBuzzerOutBuzzerBeepTimes))
                     && (!isOutBuzzerC || Action_IsFilled(BuzzerC_txtBuzzerOutBuzzerBeepingTime)))
@@ -342,15 +340,15 @@ namespace BRITETO.Printer.Settings
 
                 Action_SetIndex(Command_Key.PARA_dpi, comboBox9, 0);
                 Action_SetIndex(Command_Key.PARA_usb_interface_select, comboBox10, 0);
-                if (!GlobalCmnVar.ContainsBritetoName(strBareModel, GlobalConst.FTN_BuzzerSwitch_OfTemp1__SupportStyle__02_IsN))
+                if (!GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.FTN_BuzzerSwitch_OfTemp1__SupportStyle__02_IsN))
                 {
                     kicd.SetVal(kdw8l, Command_Key.PARA_buzzer_enable, chkBuzzerState.Checked ? 1 : 0);
                 }
-                if (!GlobalCmnVar.ContainsBritetoName(strBareModel, GlobalConst.FTN_BuzzerSoundVolume_OfTemp1__SupportStyle__02_IsN))
+                if (!GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.FTN_BuzzerSoundVolume_OfTemp1__SupportStyle__02_IsN))
                 {
                     Action_SetIndex(Command_Key.PARA_buzzer_volum, cmbBuzzerSoundVolume, 1);
                 }
-                if (GlobalCmnVar.ContainsBritetoName(this.printer.ModelName, GlobalConst.Param_HaveSetEps))
+                if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.Param_HaveSetEps))
                 {
                     Action_SetIndex(Command_Key.PARA_epson_opos_flag, cbxSetEps, 0);
                 }
