@@ -31,6 +31,7 @@ namespace JalnoTra.Tests
         {
             string[] models = Standard.SupportPrinterList;
             Assert.Contains("TP80BE", models);
+            Assert.Contains("TP80NC-M", models);
             Assert.Contains("CModelName_2070", Standard.GetPrts_DALNERIXPrinter_SupportPrinterList());
             Assert.DoesNotContain(models, m => m.StartsWith("----test"));
 

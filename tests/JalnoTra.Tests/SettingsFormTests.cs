@@ -81,15 +81,6 @@ namespace JalnoTra.Tests
         }
 
         /// <summary>
-        /// The text a reply put in an AD box; the form decodes the whole read buffer, so the
-        /// unused NUL bytes after the reply are dropped here as the screen drops them.
-        /// </summary>
-        static string Shown(Form form, string box)
-        {
-            return Text(form, box).TrimEnd('\0');
-        }
-
-        /// <summary>
         /// The stand-in works on its own thread: waits until the last command has reached it (a
         /// command that was answered is logged already, the stand-in logs before it answers).
         /// </summary>
@@ -279,7 +270,7 @@ namespace JalnoTra.Tests
             var shown = Click(form, "btnGet");
 
             Assert.Empty(shown);
-            Assert.Equal("2345", Shown(form, "txtAdValue"));
+            Assert.Equal("2345", Text(form, "txtAdValue"));
             Assert.Equal("260", Text(form, "txtAdThreshold"));
             Assert.True(Ui.Field<Button>(form, "btnSet").Enabled);
         }
@@ -294,7 +285,7 @@ namespace JalnoTra.Tests
             var shown = Click(form, "btnGetAdA");
 
             Assert.Empty(shown);
-            Assert.Equal("2345", Shown(form, "txtAdValue"));
+            Assert.Equal("2345", Text(form, "txtAdValue"));
             Assert.Equal("260", Text(form, "txtAdThreshold"));
         }
 
@@ -305,11 +296,13 @@ namespace JalnoTra.Tests
             Type(form, "txtAdThreshold", "777");
 
             var shown = Click(form, "btnSetAdA");
+            bool portOpenAfterSet = Ui.Field<BasePrinter>(form, "printer").IsPortOpen;
             Settle(() => Log().Contains("doactive reset_printer"));
             Type(form, "txtAdThreshold", "");
             Click(form, "btnGetAdA");
 
             Assert.Equal(new[] { ResourceMine.SetOKRestaring }, shown);
+            Assert.False(portOpenAfterSet);
             Assert.Equal(Le32(777), standIn.GetKey(UserArea, KeyAdThreshold, 4));
             Assert.Contains("doactive save_param_zone", Log());
             Assert.Equal("777", Text(form, "txtAdThreshold"));
@@ -332,7 +325,7 @@ namespace JalnoTra.Tests
             Assert.Equal(Le32(512), standIn.GetKey(UserArea, KeyAdThresholdTP80BL, 4));
             Assert.Equal(Le32(0), standIn.GetKey(UserArea, KeyAdThreshold, 4));
             Assert.Equal("512", threshold);
-            Assert.Equal("1234", Shown(form, "txtAdValue"));
+            Assert.Equal("1234", Text(form, "txtAdValue"));
         }
 
         [Fact]
@@ -368,6 +361,19 @@ namespace JalnoTra.Tests
             Assert.Contains("raw 1D494C", Log());
             Assert.Equal("300", Text(form, "txtAdThreshold"));
             Assert.Equal("640", Text(form, "txtAdValue"));
+        }
+
+        [Fact]
+        public void SetAdOnPos80KToAnAbsentPrinterEndsInTheErrorMessage()
+        {
+            var form = Open("POS80K");
+            Type(form, "txtAdThreshold", "400");
+            standIn.Stop();
+
+            var shown = Click(form, "btnSetAdA");
+
+            Assert.Single(shown);
+            Assert.False(Ui.Field<BasePrinter>(form, "printer").IsPortOpen);
         }
 
         [Theory]

@@ -42,6 +42,13 @@ namespace BRITETO.Printer.Settings
                 return;
             }
 
+            // Digits past the Int32 range are taken as its largest value, so each field below
+            // clamps them to its own maximum.
+            if (Regex.IsMatch(((TextBox)sender).Text.Trim(), @"^\d+$") && !int.TryParse(((TextBox)sender).Text.Trim(), out int tmpValue))
+            {
+                ((TextBox)sender).Text = int.MaxValue.ToString();
+            }
+
             // Each field below is clamped to its own range once it holds digits. For example, 300
             // becomes 255 and 0 becomes 1 for beep times, and 70 becomes 64 for the beeping and
             // stop times.
@@ -225,179 +232,178 @@ namespace BRITETO.Printer.Settings
         /// </summary>
         private void btnGetAdA_Click(object sender, EventArgs e)
         {
-            if (!printer.IsPortOpen)
-            {
-                printer.OpenPort();
-            }
-            if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName(
-                "," + this.printer.ModelName + "," ),
-                GlobalConst.FormConfigurationPrinting_AD_POS80K ))
-            {
-                byte[] cmdTemp_GetAdValue = { 0x1b, 0x1c, 0x26, 0X20, 0X56, 0X31, 0x20, 0X67, 0X65, 0X74, 0X76, 0X61, 0X6c, 0X20, 0X22,
-                                            0x70, 0x61, 0X70, 0X65, 0X72, 0X5F, 0X61, 0X64, 0X22, 0X0D, 0X0A, };
-                this.printer.WriteData(cmdTemp_GetAdValue, cmdTemp_GetAdValue.Length);
-                // Gives the printer time to answer before the first read.
-                Thread.Sleep(150);
-                int iBU = 0;
-                int irn = 256;
-
-                int iR = 0;
-                byte[] arrayByteTemp = null;
-                // Up to four read attempts with buffers of 256, 192, 128 and 64 bytes, stopping at
-                // the first read that returns data. If all four return nothing, iR stays 0 and the
-                // text box keeps its old value.
-                for (; irn > 0; irn -= 64)
-                {
-                    iBU = (irn > 1024) ? 1024 : (irn);
-                    arrayByteTemp = new byte[iBU];
-                    iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
-                    if (iR > 0)
-                    {
-                        break;
-                    }
-                }
-                if (iR > 0)
-                {
-                    // The whole buffer is decoded, so any bytes past the reply also end up in the
-                    // text.
-                    txtAdValue.Text = System.Text.Encoding.Default.GetString(arrayByteTemp);
-                }
-                    // The support boxes are cleared whether or not a reply came.
-                    txtSupport_AdValue.Text = "";
-
-
-                byte[] tbfTmp = { 0x1b, 0x1c, 0x26, 0X20, 0X56, 0X31, 0X20, 0X67, 0X65, 0X74, 0X6b, 0X65, 0X79, 0X00D, 0X0A, 0x01, 0xE5, 0x00, 0x04};
-                this.printer.WriteData(tbfTmp, tbfTmp.Length);
-                Thread.Sleep(30);
-
-                irn = 256;
-                for (; irn > 0; irn -= 64)
-                {
-                    iBU = (irn > 1024) ? 1024 : (irn);
-                    arrayByteTemp = new byte[iBU];
-                    iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
-                    if (iR > 0)
-                    {
-                        break;
-                    }
-                }
-                if (iR > 0)
-                {
-                    // The threshold is the first four reply bytes read as a little-endian Int32 on
-                    // Windows. For example, 2C 01 00 00 gives 300.
-                    txtAdThreshold.Text = System.BitConverter.ToInt32(arrayByteTemp, 0).ToString();
-                }
-                    txtSupport_AdThreshold.Text = "";
-            }
-
-            if (GlobalCmnVar.ContainsBritetoName(
-                GlobalCmnDalnerixVar.ModelName2ModelName(
-                "," + this.printer.ModelName + ","),
-                GlobalConst.FormConfigurationPrinting_AD_TP80BL))
-            {
-                byte[] cmdTemp_GetAdValue = { 0x1b, 0x1c, 0x26, 0X20, 0X56, 0X31, 0x20, 0X67, 0X65, 0X74, 0X76, 0X61, 0X6c, 0X20, 0X22,
-                                            0x70, 0x61, 0X70, 0X65, 0X72, 0X22, 0X0D, 0X0A, };
-                this.printer.WriteData(cmdTemp_GetAdValue, cmdTemp_GetAdValue.Length);
-                Thread.Sleep(30);
-                int iBU = 0;
-                int irn = 256;
-
-                int iR = 0;
-                byte[] arrayByteTemp = null;
-                // This loop always uses a 1024-byte buffer, still with up to four attempts.
-                for (; irn > 0; irn -= 64)
-                {
-                    iBU = 1024;
-                    arrayByteTemp = new byte[iBU];
-                    iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
-                    if (iR > 0)
-                    {
-                        break;
-                    }
-                }
-                if (iR > 0)
-                {
-                    txtAdValue.Text = System.Text.Encoding.Default.GetString(arrayByteTemp);
-                }
-                    txtSupport_AdValue.Text = "";
-
-                byte[] tbfTmp = { 0x1b, 0x1c, 0x26, 0X20, 0X56, 0X31, 0X20, 0X67, 0X65, 0X74, 0X6b, 0X65, 0X79, 0X00D, 0X0A, 0x01, 0xe2, 0x00, 0x04 };
-                this.printer.WriteData(tbfTmp, tbfTmp.Length);
-                Thread.Sleep(30);
-
-                irn = 256;
-                for (; irn > 0; irn -= 64)
-                {
-                    iBU = (irn > 1024) ? 1024 : (irn);
-                    arrayByteTemp = new byte[iBU];
-                    iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
-                    if (iR > 0)
-                    {
-                        break;
-                    }
-                }
-                if (iR > 0)
-                {
-                    txtAdThreshold.Text = System.BitConverter.ToInt32(arrayByteTemp, 0).ToString();
-                }
-                    txtSupport_AdThreshold.Text = "";
-            }
-
-
-            if (GlobalConst.FormConfigurationPrinting_AD_TP806L.Contains("," + printer.ModelName + ","))
-            {
-                byte[] cmdTemp_GetAdValue = { 0x12, 0x23 };
-
-                this.printer.WriteData(cmdTemp_GetAdValue, cmdTemp_GetAdValue.Length);
-
-                Thread.Sleep(30);
-
-                int iBU = 0;
-                int irn = 256;
-
-                int iR = 0;
-                byte[] arrayByteTemp = null;
-                // Stepping by 1024 from 256 runs the body exactly once with a 256-byte buffer, so
-                // this model gets a single read attempt.
-                for (; irn > 0; irn -= 1024)
-                {
-                    iBU = (irn > 1024) ? 1024 : (irn);
-                    arrayByteTemp = new byte[iBU];
-                    iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
-                }
-                if (iR > 0)
-                {
-                    txtAdValue.Text = System.BitConverter.ToInt16(arrayByteTemp, 0).ToString();
-                }
-                txtSupport_AdValue.Text = "";
-
-
-                //再读阈值的机制
-                byte[] tbfTmp = { 0x1D, 0x49, 0x4B };
-                this.printer.WriteData(tbfTmp, tbfTmp.Length);
-
-                Thread.Sleep(30);
-
-                irn = 256;
-                for (; irn > 0; irn -= 1024)
-                {
-                    iBU = (irn > 1024) ? 1024 : (irn);
-                    arrayByteTemp = new byte[iBU];
-                    iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
-                }
-                if (iR > 0)
-                {
-                    txtAdThreshold.Text = System.BitConverter.ToInt32(arrayByteTemp, 0).ToString();
-                }
-                txtSupport_AdThreshold.Text = "";
-            }
-
             // The port state is captured here so that finally only closes a port this block opened
             // itself.
             bool isOpenedPort = printer.IsPortOpen;
 
             try
             {
+                if (!printer.IsPortOpen)
+                {
+                    printer.OpenPort();
+                }
+                if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName(
+                    "," + this.printer.ModelName + "," ),
+                    GlobalConst.FormConfigurationPrinting_AD_POS80K ))
+                {
+                    byte[] cmdTemp_GetAdValue = { 0x1b, 0x1c, 0x26, 0X20, 0X56, 0X31, 0x20, 0X67, 0X65, 0X74, 0X76, 0X61, 0X6c, 0X20, 0X22,
+                                                0x70, 0x61, 0X70, 0X65, 0X72, 0X5F, 0X61, 0X64, 0X22, 0X0D, 0X0A, };
+                    this.printer.WriteData(cmdTemp_GetAdValue, cmdTemp_GetAdValue.Length);
+                    // Gives the printer time to answer before the first read.
+                    Thread.Sleep(150);
+                    int iBU = 0;
+                    int irn = 256;
+
+                    int iR = 0;
+                    byte[] arrayByteTemp = null;
+                    // Up to four read attempts with buffers of 256, 192, 128 and 64 bytes, stopping at
+                    // the first read that returns data. If all four return nothing, iR stays 0 and the
+                    // text box keeps its old value.
+                    for (; irn > 0; irn -= 64)
+                    {
+                        iBU = (irn > 1024) ? 1024 : (irn);
+                        arrayByteTemp = new byte[iBU];
+                        iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
+                        if (iR > 0)
+                        {
+                            break;
+                        }
+                    }
+                    if (iR > 0)
+                    {
+                        // Only the iR bytes of the reply are decoded, not the unused rest of the buffer.
+                        txtAdValue.Text = System.Text.Encoding.Default.GetString(arrayByteTemp, 0, iR);
+                    }
+                        // The support boxes are cleared whether or not a reply came.
+                        txtSupport_AdValue.Text = "";
+
+
+                    byte[] tbfTmp = { 0x1b, 0x1c, 0x26, 0X20, 0X56, 0X31, 0X20, 0X67, 0X65, 0X74, 0X6b, 0X65, 0X79, 0X00D, 0X0A, 0x01, 0xE5, 0x00, 0x04};
+                    this.printer.WriteData(tbfTmp, tbfTmp.Length);
+                    Thread.Sleep(30);
+
+                    irn = 256;
+                    for (; irn > 0; irn -= 64)
+                    {
+                        iBU = (irn > 1024) ? 1024 : (irn);
+                        arrayByteTemp = new byte[iBU];
+                        iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
+                        if (iR > 0)
+                        {
+                            break;
+                        }
+                    }
+                    if (iR > 0)
+                    {
+                        // The threshold is the first four reply bytes read as a little-endian Int32 on
+                        // Windows. For example, 2C 01 00 00 gives 300.
+                        txtAdThreshold.Text = System.BitConverter.ToInt32(arrayByteTemp, 0).ToString();
+                    }
+                        txtSupport_AdThreshold.Text = "";
+                }
+
+                if (GlobalCmnVar.ContainsBritetoName(
+                    GlobalCmnDalnerixVar.ModelName2ModelName(
+                    "," + this.printer.ModelName + ","),
+                    GlobalConst.FormConfigurationPrinting_AD_TP80BL))
+                {
+                    byte[] cmdTemp_GetAdValue = { 0x1b, 0x1c, 0x26, 0X20, 0X56, 0X31, 0x20, 0X67, 0X65, 0X74, 0X76, 0X61, 0X6c, 0X20, 0X22,
+                                                0x70, 0x61, 0X70, 0X65, 0X72, 0X22, 0X0D, 0X0A, };
+                    this.printer.WriteData(cmdTemp_GetAdValue, cmdTemp_GetAdValue.Length);
+                    Thread.Sleep(30);
+                    int iBU = 0;
+                    int irn = 256;
+
+                    int iR = 0;
+                    byte[] arrayByteTemp = null;
+                    // This loop always uses a 1024-byte buffer, still with up to four attempts.
+                    for (; irn > 0; irn -= 64)
+                    {
+                        iBU = 1024;
+                        arrayByteTemp = new byte[iBU];
+                        iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
+                        if (iR > 0)
+                        {
+                            break;
+                        }
+                    }
+                    if (iR > 0)
+                    {
+                        txtAdValue.Text = System.Text.Encoding.Default.GetString(arrayByteTemp, 0, iR);
+                    }
+                        txtSupport_AdValue.Text = "";
+
+                    byte[] tbfTmp = { 0x1b, 0x1c, 0x26, 0X20, 0X56, 0X31, 0X20, 0X67, 0X65, 0X74, 0X6b, 0X65, 0X79, 0X00D, 0X0A, 0x01, 0xe2, 0x00, 0x04 };
+                    this.printer.WriteData(tbfTmp, tbfTmp.Length);
+                    Thread.Sleep(30);
+
+                    irn = 256;
+                    for (; irn > 0; irn -= 64)
+                    {
+                        iBU = (irn > 1024) ? 1024 : (irn);
+                        arrayByteTemp = new byte[iBU];
+                        iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
+                        if (iR > 0)
+                        {
+                            break;
+                        }
+                    }
+                    if (iR > 0)
+                    {
+                        txtAdThreshold.Text = System.BitConverter.ToInt32(arrayByteTemp, 0).ToString();
+                    }
+                        txtSupport_AdThreshold.Text = "";
+                }
+
+
+                if (GlobalConst.FormConfigurationPrinting_AD_TP806L.Contains("," + printer.ModelName + ","))
+                {
+                    byte[] cmdTemp_GetAdValue = { 0x12, 0x23 };
+
+                    this.printer.WriteData(cmdTemp_GetAdValue, cmdTemp_GetAdValue.Length);
+
+                    Thread.Sleep(30);
+
+                    int iBU = 0;
+                    int irn = 256;
+
+                    int iR = 0;
+                    byte[] arrayByteTemp = null;
+                    // Stepping by 1024 from 256 runs the body exactly once with a 256-byte buffer, so
+                    // this model gets a single read attempt.
+                    for (; irn > 0; irn -= 1024)
+                    {
+                        iBU = (irn > 1024) ? 1024 : (irn);
+                        arrayByteTemp = new byte[iBU];
+                        iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
+                    }
+                    if (iR > 0)
+                    {
+                        txtAdValue.Text = System.BitConverter.ToInt16(arrayByteTemp, 0).ToString();
+                    }
+                    txtSupport_AdValue.Text = "";
+
+
+                    //再读阈值的机制
+                    byte[] tbfTmp = { 0x1D, 0x49, 0x4B };
+                    this.printer.WriteData(tbfTmp, tbfTmp.Length);
+
+                    Thread.Sleep(30);
+
+                    irn = 256;
+                    for (; irn > 0; irn -= 1024)
+                    {
+                        iBU = (irn > 1024) ? 1024 : (irn);
+                        arrayByteTemp = new byte[iBU];
+                        iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
+                    }
+                    if (iR > 0)
+                    {
+                        txtAdThreshold.Text = System.BitConverter.ToInt32(arrayByteTemp, 0).ToString();
+                    }
+                    txtSupport_AdThreshold.Text = "";
+                }
+
                 string errorInfo = "";
 
                 Cursor = Cursors.WaitCursor;
@@ -451,83 +457,6 @@ namespace BRITETO.Printer.Settings
                 return;
             }
 
-
-            if (GlobalConst.FormConfigurationPrinting_AD_POS80K.Contains("," + this.printer.ModelName + ","))
-            {
-                // Only plain digit strings are accepted, so signs, spaces and decimals are
-                // rejected before conversion.
-                Regex re = new Regex(@"^\d+$");
-                if (re.IsMatch(this.txtAdThreshold.Text))
-                {
-                    int n = Convert.ToInt32(this.txtAdThreshold.Text);
-                    byte[] tbfTmp = { 0x1b, 0x1c, 0x26, 0X20, 0X56, 0X31, 0X20, 0X73, 0X65, 0X74, 0X6b, 0X65, 0X79, 0X00D, 0X0A, 0x01, 0Xe5, 0x00, 0x04 };
-                    byte[] tbfTmp1 = intToByte(n);
-
-                    // The command is the fixed header followed directly by the converted threshold
-                    // bytes, sent in one write.
-                    byte[] tbfTmp2 = new byte[tbfTmp.Length + tbfTmp1.Length];
-                    tbfTmp.CopyTo(tbfTmp2, 0);
-                    tbfTmp1.CopyTo(tbfTmp2, tbfTmp.Length);
-
-                    this.printer.WriteData(tbfTmp2, tbfTmp2.Length);
-                    // The parameter zone is saved right after this write, independently of the
-                    // common save further down.
-                    P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
-                }
-                else
-                {
-                    MessageBox.Show("请输入正确Ad阈值参数");
-                    return;
-                }
-
-            }
-            if (GlobalConst.FormConfigurationPrinting_AD_TP80BL.Contains("," + printer.ModelName + ","))
-            {
-                Regex re = new Regex(@"^\d+$");
-                if (re.IsMatch(this.txtAdThreshold.Text))
-                {
-                    int n = Convert.ToInt32(this.txtAdThreshold.Text);
-                    byte[] tbfTmp = { 0x1b, 0x1c, 0x26, 0X20, 0X56, 0X31, 0X20, 0X73, 0X65, 0X74, 0X6b, 0X65, 0X79, 0X00D, 0X0A, 0x01, 0Xe2, 0x00, 0x04 };
-                    byte[] tbfTmp1 = intToByte(n);
-
-                    byte[] tbfTmp2 = new byte[tbfTmp.Length + tbfTmp1.Length];
-                    tbfTmp.CopyTo(tbfTmp2, 0);
-                    tbfTmp1.CopyTo(tbfTmp2, tbfTmp.Length);
-
-                    this.printer.WriteData(tbfTmp2, tbfTmp2.Length);
-                    P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
-                }
-                else
-                {
-                    MessageBox.Show("请输入正确Ad阈值参数");
-                    return;
-                }
-
-            }
-
-            if (GlobalConst.FormConfigurationPrinting_AD_TP806L.Contains("," + printer.ModelName + ","))
-            {
-                Regex re = new Regex(@"^\d+$");
-                if (re.IsMatch(this.txtAdThreshold.Text))
-                {
-                    int n = Convert.ToInt32(this.txtAdThreshold.Text);
-                    byte[] tbfTmp = { 0x1D, 0x49, 0x4C };
-                    byte[] tbfTmp1 = Int2Byte(n);
-
-                    byte[] tbfTmp2 = new byte[tbfTmp.Length + tbfTmp1.Length];
-                    tbfTmp.CopyTo(tbfTmp2, 0);
-                    tbfTmp1.CopyTo(tbfTmp2, tbfTmp.Length);
-
-                    this.printer.WriteData(tbfTmp2, tbfTmp2.Length);
-                    P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
-                }
-                else
-                {
-                    MessageBox.Show("请输入正确Ad阈值参数");
-                    return;
-                }
-
-            }
             bool isOpenedPort = printer.IsPortOpen;
 
             try
@@ -538,6 +467,84 @@ namespace BRITETO.Printer.Settings
                 GlobalCmnVar.SetCursorStart(this);
 
                 if (!isOpenedPort) printer.OpenPort();
+
+
+                if (GlobalConst.FormConfigurationPrinting_AD_POS80K.Contains("," + this.printer.ModelName + ","))
+                {
+                    // Only plain digit strings are accepted, so signs, spaces and decimals are
+                    // rejected before conversion.
+                    Regex re = new Regex(@"^\d+$");
+                    if (re.IsMatch(this.txtAdThreshold.Text))
+                    {
+                        int n = Convert.ToInt32(this.txtAdThreshold.Text);
+                        byte[] tbfTmp = { 0x1b, 0x1c, 0x26, 0X20, 0X56, 0X31, 0X20, 0X73, 0X65, 0X74, 0X6b, 0X65, 0X79, 0X00D, 0X0A, 0x01, 0Xe5, 0x00, 0x04 };
+                        byte[] tbfTmp1 = intToByte(n);
+
+                        // The command is the fixed header followed directly by the converted threshold
+                        // bytes, sent in one write.
+                        byte[] tbfTmp2 = new byte[tbfTmp.Length + tbfTmp1.Length];
+                        tbfTmp.CopyTo(tbfTmp2, 0);
+                        tbfTmp1.CopyTo(tbfTmp2, tbfTmp.Length);
+
+                        this.printer.WriteData(tbfTmp2, tbfTmp2.Length);
+                        // The parameter zone is saved right after this write, independently of the
+                        // common save further down.
+                        P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
+                    }
+                    else
+                    {
+                        MessageBox.Show("请输入正确Ad阈值参数");
+                        return;
+                    }
+
+                }
+                if (GlobalConst.FormConfigurationPrinting_AD_TP80BL.Contains("," + printer.ModelName + ","))
+                {
+                    Regex re = new Regex(@"^\d+$");
+                    if (re.IsMatch(this.txtAdThreshold.Text))
+                    {
+                        int n = Convert.ToInt32(this.txtAdThreshold.Text);
+                        byte[] tbfTmp = { 0x1b, 0x1c, 0x26, 0X20, 0X56, 0X31, 0X20, 0X73, 0X65, 0X74, 0X6b, 0X65, 0X79, 0X00D, 0X0A, 0x01, 0Xe2, 0x00, 0x04 };
+                        byte[] tbfTmp1 = intToByte(n);
+
+                        byte[] tbfTmp2 = new byte[tbfTmp.Length + tbfTmp1.Length];
+                        tbfTmp.CopyTo(tbfTmp2, 0);
+                        tbfTmp1.CopyTo(tbfTmp2, tbfTmp.Length);
+
+                        this.printer.WriteData(tbfTmp2, tbfTmp2.Length);
+                        P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
+                    }
+                    else
+                    {
+                        MessageBox.Show("请输入正确Ad阈值参数");
+                        return;
+                    }
+
+                }
+
+                if (GlobalConst.FormConfigurationPrinting_AD_TP806L.Contains("," + printer.ModelName + ","))
+                {
+                    Regex re = new Regex(@"^\d+$");
+                    if (re.IsMatch(this.txtAdThreshold.Text))
+                    {
+                        int n = Convert.ToInt32(this.txtAdThreshold.Text);
+                        byte[] tbfTmp = { 0x1D, 0x49, 0x4C };
+                        byte[] tbfTmp1 = Int2Byte(n);
+
+                        byte[] tbfTmp2 = new byte[tbfTmp.Length + tbfTmp1.Length];
+                        tbfTmp.CopyTo(tbfTmp2, 0);
+                        tbfTmp1.CopyTo(tbfTmp2, tbfTmp.Length);
+
+                        this.printer.WriteData(tbfTmp2, tbfTmp2.Length);
+                        P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
+                    }
+                    else
+                    {
+                        MessageBox.Show("请输入正确Ad阈值参数");
+                        return;
+                    }
+
+                }
 
                 // Parameters are unlocked only when kdw8l is 0 and the model is in
                 // FactoryUnlock_N31BT.

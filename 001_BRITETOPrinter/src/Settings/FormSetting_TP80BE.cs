@@ -531,7 +531,7 @@ namespace BRITETO.Printer.Settings
                     // previous value.
                     if (tmp_RetryTimes > 0)
                     {
-                        txtAdValue.Text = Encoding.Default.GetString(tmp_byteData);
+                        txtAdValue.Text = Encoding.Default.GetString(tmp_byteData, 0, tmp_RetryTimes);
                     }
                     txtSupport_AdValue.Text = "";
 
@@ -573,7 +573,7 @@ namespace BRITETO.Printer.Settings
                     byte[] readstr = new byte[4];
                     this.printer.ReadData(ref readstr);
                     // The getval reply is text, as in the POS80K branch.
-                    txtAdValue.Text = Encoding.Default.GetString(readstr);
+                    txtAdValue.Text = Encoding.Default.GetString(readstr).TrimEnd('\0');
                     txtSupport_AdValue.Text = "";
 
 
