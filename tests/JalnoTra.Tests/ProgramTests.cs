@@ -246,20 +246,21 @@ namespace JalnoTra.Tests
         {
             Open(NetEntry("TP80BE"));
             FormDFUUpdata dialog = null;
+            bool portOpenInDialog = false;
 
-            var shown = Ui.Run(() => Ui.Click(form, "btnFWUpt"), d => dialog = (FormDFUUpdata)d);
+            var shown = Ui.Run(() => Ui.Click(form, "btnFWUpt"), d => { dialog = (FormDFUUpdata)d; portOpenInDialog = dialog.Printer.IsPortOpen; });
 
             Assert.Equal(new[] { "FormDFUUpdata" }, shown);
             Assert.Equal("YMode", dialog.FileType);
             Assert.Same(CurrentPrinter(), dialog.Printer);
-            Assert.True(dialog.Printer.IsPortOpen);
+            Assert.True(portOpenInDialog);
+            Assert.False(dialog.Printer.IsPortOpen);
 
-            // Choosing an entry again releases the port the YModem button left open, so the
-            // stand-in (one connection at a time, like a printer) answers the new printer.
+            // The port is released when the dialog closes, so the stand-in (one connection at a
+            // time, like a printer) answers the printer of an entry chosen next.
             ListBox lstPrinter = Ui.Field<ucPrinterListWithConfigure>(form, "ucPrinterListWithConfigure1").lstPrinter;
             lstPrinter.SelectedIndex = lstPrinter.Items.Add(NetEntry("TP80BE"));
             Assert.Equal(new[] { "FormDFU" }, Ui.Run(() => Ui.Click(form, "btnFWUpdate")));
-            Assert.False(dialog.Printer.IsPortOpen);
         }
 
         [Fact]

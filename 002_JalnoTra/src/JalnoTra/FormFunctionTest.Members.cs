@@ -49,8 +49,6 @@ public partial class FormFunctionTest
 	/// </summary>
 	private void SetCurrentPrinter()
 	{
-		// The YModem button leaves the port open: the replaced printer lets it go.
-		printer?.ClosePort();
 		printer = ucPrinterListWithConfigure1.GetSelectedPrinter();
 		string zoModelName = printer == null ? "" : printer.ModelName;
 		strPrinterName = "," + zoModelName + ",";

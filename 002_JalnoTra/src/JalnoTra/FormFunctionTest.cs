@@ -379,9 +379,7 @@ public partial class FormFunctionTest : Form
 
 			if (printer != null)
 				printer.ReadOldData();
-			// This line dereferences printer outside the null check above, so a null printer
-			// throws here and lands in the catch block.
-			GlobalCmnVar.TempLog(printer.ReadTimeout.ToString());
+			GlobalCmnVar.TempLog(printer?.ReadTimeout.ToString());
 
 			// Update type selection: each check runs only while zB is false, so the first list
 			// that matches wins. Moving a check up or down changes the method used for any model
@@ -792,6 +790,8 @@ public partial class FormFunctionTest : Form
 		};
 
 		frm.ShowDialog();
+
+		printer?.ClosePort();
 	}
 
 	private void FormFunctionTest_FormClosed(object sender, FormClosedEventArgs e)
@@ -804,7 +804,7 @@ public partial class FormFunctionTest : Form
 		}
 
 		// This reads the machine-wide Run key. If the key is missing, the method does nothing.
-		RegistryKey CUKey = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
+		using RegistryKey CUKey = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
 
 		if (CUKey != null)
 		{
