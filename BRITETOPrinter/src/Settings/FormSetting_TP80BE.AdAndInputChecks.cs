@@ -26,7 +26,7 @@ namespace BRITETO.Printer.Settings
         /// </summary>
         private void CheckImportNumber(Object sender, KeyPressEventArgs e)
         { if ((e.KeyChar < '0' || e.KeyChar > '9')  // 不是有效数字
-             && e.KeyChar != 8                    // is not Backspace
+             && e.KeyChar != GlobalConstVar.CV_KeyChar_008_CBackSpace // is not Backspace
                 ) e.Handled = true; // Cancle this char
         }
         /// <summary>
@@ -263,7 +263,7 @@ namespace BRITETO.Printer.Settings
                     {
                         iBU = (irn > 1024) ? 1024 : (irn);
                         arrayByteTemp = new byte[iBU];
-                        iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
+                        iR = printer.ReadDataS(ref arrayByteTemp, 0, iBU, true);
                         if (iR > 0)
                         {
                             break;
@@ -287,7 +287,7 @@ namespace BRITETO.Printer.Settings
                     {
                         iBU = (irn > 1024) ? 1024 : (irn);
                         arrayByteTemp = new byte[iBU];
-                        iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
+                        iR = printer.ReadDataS(ref arrayByteTemp, 0, iBU, true);
                         if (iR > 0)
                         {
                             break;
@@ -321,7 +321,7 @@ namespace BRITETO.Printer.Settings
                     {
                         iBU = 1024;
                         arrayByteTemp = new byte[iBU];
-                        iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
+                        iR = printer.ReadDataS(ref arrayByteTemp, 0, iBU, true);
                         if (iR > 0)
                         {
                             break;
@@ -342,7 +342,7 @@ namespace BRITETO.Printer.Settings
                     {
                         iBU = (irn > 1024) ? 1024 : (irn);
                         arrayByteTemp = new byte[iBU];
-                        iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
+                        iR = printer.ReadDataS(ref arrayByteTemp, 0, iBU, true);
                         if (iR > 0)
                         {
                             break;
@@ -375,7 +375,7 @@ namespace BRITETO.Printer.Settings
                     {
                         iBU = (irn > 1024) ? 1024 : (irn);
                         arrayByteTemp = new byte[iBU];
-                        iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
+                        iR = printer.ReadDataS(ref arrayByteTemp, 0, iBU, true);
                     }
                     if (iR > 0)
                     {
@@ -395,7 +395,7 @@ namespace BRITETO.Printer.Settings
                     {
                         iBU = (irn > 1024) ? 1024 : (irn);
                         arrayByteTemp = new byte[iBU];
-                        iR = printer.ReadDataS(ref arrayByteTemp, 0, (int)iBU, true);
+                        iR = printer.ReadDataS(ref arrayByteTemp, 0, iBU, true);
                     }
                     if (iR > 0)
                     {
@@ -441,8 +441,8 @@ namespace BRITETO.Printer.Settings
 
             string ret = "";
 
-            bool ioh1 = true;
-            bool CIsExecuteOld0 = false;
+            bool toSetIsY = true;
+            bool readSetKeyResIsY = false;
             bool isError = false;
 
             int HResult = GlobalConstVar.CSKRState_Fail;
@@ -546,9 +546,9 @@ namespace BRITETO.Printer.Settings
 
                 }
 
-                // Parameters are unlocked only when kdw8l is 0 and the model is in
+                // Parameters are unlocked only when keyArea is 0 and the model is in
                 // FactoryUnlock_N31BT.
-                if (kdw8l == 0
+                if (keyArea == 0
                     && GlobalConst.FactoryUnlock_N31BT.Contains("," + printer.ModelName + ",")
                     )
                 {
@@ -559,20 +559,20 @@ namespace BRITETO.Printer.Settings
                 // presence of the marker file in the base path.
                 if (GlobalConst.FTN_DevReadSetKeyRes.Contains("," + printer.ModelName + ","))
                 {
-                    CIsExecuteOld0 = true;
+                    readSetKeyResIsY = true;
                 }
-                if (!CIsExecuteOld0)
+                if (!readSetKeyResIsY)
                 {
                     if (File.Exists(GlobalUtilityVar.GBasePath + "temp_IsDevReadSetKeyRes_20200325_095101.txt")
                         )
                     {
-                        CIsExecuteOld0 = true;
+                        readSetKeyResIsY = true;
                     }
                 }
 
                 // ret, isError and HResult are passed by reference and receive the result of the
                 // common threshold set.
-                Action_SetAdThreshold(ref ret, CIsExecuteOld0, ref isError, ioh1, ref HResult);
+                Action_SetAdThreshold(ref ret, readSetKeyResIsY, ref isError, toSetIsY, ref HResult);
 
                 Action_SaveParaZoneAndRestart();
             }

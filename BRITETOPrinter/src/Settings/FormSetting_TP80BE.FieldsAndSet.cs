@@ -18,7 +18,7 @@ namespace BRITETO.Printer.Settings
         /// <summary>
         /// Reads and writes the printer's parameter keys.
         /// </summary>
-        private Command_Key kicd;
+        private Command_Key commandKey;
 
         /// <summary>
         /// The printer's named values and actions (getval, setval, doactive).
@@ -29,7 +29,7 @@ namespace BRITETO.Printer.Settings
         /// The key area the form reads: 1, the user area, as in the getkey commands the form writes
         /// itself.
         /// </summary>
-        private byte kdw8l = 1;
+        private byte keyArea = 1;
 
         /// <summary>
         /// Which settings Get reads and Set writes. A failed baud rate read turns the serial ones
@@ -93,7 +93,7 @@ namespace BRITETO.Printer.Settings
             InitializeComponent();
 
             printer = tmpfPrinter;
-            kicd = new Command_Key(printer);
+            commandKey = new Command_Key(printer);
             P_GDS = new PrinterGDS(printer);
 
             // The captions come from the dictionaries, so Get finds each value's caption among the
@@ -103,11 +103,11 @@ namespace BRITETO.Printer.Settings
         }
 
         /// <summary>
-        /// The key area of the paper mode query: the same user area as kdw8l.
+        /// The key area of the paper mode query: the same user area as keyArea.
         /// </summary>
         private int Action_GetArea()
         {
-            return kdw8l;
+            return keyArea;
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace BRITETO.Printer.Settings
             }
             try
             {
-                kicd.GetVal(kdw8l, Command_Key.PARA_AdThreshold, ref TmpInt32);
+                commandKey.GetVal(keyArea, Command_Key.PARA_AdThreshold, ref TmpInt32);
                 txtAdThreshold.Text = TmpInt32.ToString();
                 return true;
             }
@@ -163,7 +163,7 @@ namespace BRITETO.Printer.Settings
             }
 
             iThreshold = int.Parse(txtAdThreshold.Text, NumberStyles.None, CultureInfo.InvariantCulture);
-            kicd.SetVal(kdw8l, Command_Key.PARA_AdThreshold, iThreshold);
+            commandKey.SetVal(keyArea, Command_Key.PARA_AdThreshold, iThreshold);
 
             if (!tmpfReadSetKeyResIsY)
             {
@@ -231,24 +231,24 @@ namespace BRITETO.Printer.Settings
                 Action_SetNumber(Command_Key.PARA_print_density, comboBox1.Text);
                 if (comboBox3.SelectedIndex == 0)
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_chinese_mode, 1);
+                    commandKey.SetVal(keyArea, Command_Key.PARA_chinese_mode, 1);
                     // Item 0 of comboBox12 is no encoding, which Get never chooses.
                     if (comboBox12.SelectedIndex > 0)
                     {
-                        kicd.SetVal(kdw8l, Command_Key.PARA_select_encode, comboBox12.SelectedIndex - 1);
+                        commandKey.SetVal(keyArea, Command_Key.PARA_select_encode, comboBox12.SelectedIndex - 1);
                     }
                 }
                 else if (comboBox3.SelectedIndex == 1)
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_chinese_mode, 0);
+                    commandKey.SetVal(keyArea, Command_Key.PARA_chinese_mode, 0);
                 }
                 if (cmbPaperWidth.SelectedIndex >= 0)
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_print_width, int.Parse(Regex.Match(cmbPaperWidth.Text, @"(\d+) dots").Groups[1].Value));
+                    commandKey.SetVal(keyArea, Command_Key.PARA_print_width, int.Parse(Regex.Match(cmbPaperWidth.Text, @"(\d+) dots").Groups[1].Value));
                 }
                 if (M_ToGet_PaperMode && cmbPaperMode.SelectedIndex >= 0)
                 {
-                    kicd.SetVal((byte)Action_GetArea(), Command_Key.PARA_paper_mode, int.Parse(M_DictPaperMode.First(p => p.Value == cmbPaperMode.Text).Key));
+                    commandKey.SetVal((byte)Action_GetArea(), Command_Key.PARA_paper_mode, int.Parse(M_DictPaperMode.First(p => p.Value == cmbPaperMode.Text).Key));
                 }
 
                 //串口参数
@@ -282,7 +282,7 @@ namespace BRITETO.Printer.Settings
                 Action_SetIndex(Command_Key.PARA_international_character, cmbInternatCharSet, 0);
 
                 //切刀
-                kicd.SetVal(kdw8l, Command_Key.PARA_cut_enable, checkBox1.Checked ? 1 : 0);
+                commandKey.SetVal(keyArea, Command_Key.PARA_cut_enable, checkBox1.Checked ? 1 : 0);
                 if (checkBox1.Checked && !GlobalConst.NotNeedCutter_CoverIn.Contains(strModel))
                 {
                     if (isNewCutterMode)
@@ -342,7 +342,7 @@ namespace BRITETO.Printer.Settings
                 Action_SetIndex(Command_Key.PARA_usb_interface_select, comboBox10, 0);
                 if (!GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.FTN_BuzzerSwitch_OfTemp1__SupportStyle__02_IsN))
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_buzzer_enable, chkBuzzerState.Checked ? 1 : 0);
+                    commandKey.SetVal(keyArea, Command_Key.PARA_buzzer_enable, chkBuzzerState.Checked ? 1 : 0);
                 }
                 if (!GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.FTN_BuzzerSoundVolume_OfTemp1__SupportStyle__02_IsN))
                 {
@@ -367,11 +367,11 @@ namespace BRITETO.Printer.Settings
                 }
                 if (GlobalConst.PPL_TL31.Contains(strModel) && (comboBox8.Text == "ESC" || comboBox8.Text == "TSPL"))
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_paper_mode, comboBox8.Text == "ESC" ? 0 : 2);
+                    commandKey.SetVal(keyArea, Command_Key.PARA_paper_mode, comboBox8.Text == "ESC" ? 0 : 2);
                 }
                 if (GlobalConst.PPL_TP807.Contains(strModel) && (comboBox8.Text == "ESC" || comboBox8.Text == "XML"))
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_protocol, comboBox8.Text == "ESC" ? 7 : 8);
+                    commandKey.SetVal(keyArea, Command_Key.PARA_protocol, comboBox8.Text == "ESC" ? 7 : 8);
                 }
 
                 Action_SaveParaZoneAndRestart();
@@ -397,7 +397,7 @@ namespace BRITETO.Printer.Settings
         {
             if (tmpfCmb.SelectedIndex >= 0)
             {
-                kicd.SetVal(kdw8l, tmpfKey, tmpfCmb.SelectedIndex + tmpfShift);
+                commandKey.SetVal(keyArea, tmpfKey, tmpfCmb.SelectedIndex + tmpfShift);
             }
         }
 
@@ -408,7 +408,7 @@ namespace BRITETO.Printer.Settings
         {
             if (tmpfText.Trim() != "")
             {
-                kicd.SetVal(kdw8l, tmpfKey, int.Parse(tmpfText.Trim(), NumberStyles.None, CultureInfo.InvariantCulture));
+                commandKey.SetVal(keyArea, tmpfKey, int.Parse(tmpfText.Trim(), NumberStyles.None, CultureInfo.InvariantCulture));
             }
         }
 
@@ -420,7 +420,7 @@ namespace BRITETO.Printer.Settings
             int iPos = Array.FindIndex(tmpfButtons, b => b.Checked);
             if (iPos >= 0)
             {
-                kicd.SetVal(kdw8l, tmpfKey, tmpfValues[iPos]);
+                commandKey.SetVal(keyArea, tmpfKey, tmpfValues[iPos]);
             }
         }
 
@@ -430,7 +430,7 @@ namespace BRITETO.Printer.Settings
         private void Action_SetBytes(int tmpfKey, int tmpfByte0, int tmpfByte1, int tmpfByte2, int tmpfByte3)
         {
             byte[] tmpBytes = { (byte)tmpfByte0, (byte)tmpfByte1, (byte)tmpfByte2, (byte)tmpfByte3 };
-            kicd.SetVal(kdw8l, tmpfKey, GlobalCmnVar.Bytes2Int32(tmpBytes, 0));
+            commandKey.SetVal(keyArea, tmpfKey, GlobalCmnVar.Bytes2Int32(tmpBytes, 0));
         }
 
         /// <summary>

@@ -25,9 +25,9 @@ namespace BRITETO.Printer.Settings
             btnSet.Enabled = false;
             SetTip1("");
             /*****************************************/
-            int Tmp = 0;
+            int iFound = 0;
             string strPaperMode = "";
-            string ValueX = "";
+            string errorInfo = "";
             /*****************************************/
             byte iArea =(byte) Action_GetArea();
             // The port state on entry is remembered so the finally block can restore it: a port
@@ -59,18 +59,18 @@ namespace BRITETO.Printer.Settings
 
                 //文字设置
                 #region //文字设置
-                kicd.GetVal(kdw8l, Command_Key.PARA_arabic_print_mode, ref TmpByte);
+                commandKey.GetVal(keyArea, Command_Key.PARA_arabic_print_mode, ref TmpByte);
                 // The byte read from the printer is used directly as the item index, so the combo
                 // box items must stay in the printer's value order.
-                comboBox2.SelectedIndex = (int)TmpByte;
-                kicd.GetVal(kdw8l, Command_Key.PARA_vietnamese, ref TmpByte);
+                comboBox2.SelectedIndex = TmpByte;
+                commandKey.GetVal(keyArea, Command_Key.PARA_vietnamese, ref TmpByte);
                 comboBox11.SelectedIndex = TmpByte;
-                kicd.GetVal(kdw8l, Command_Key.PARA_print_density, ref TmpByte);
+                commandKey.GetVal(keyArea, Command_Key.PARA_print_density, ref TmpByte);
                 comboBox1.Text = TmpByte.ToString();
-                kicd.GetVal(kdw8l, Command_Key.PARA_chinese_mode, ref TmpByte);
+                commandKey.GetVal(keyArea, Command_Key.PARA_chinese_mode, ref TmpByte);
                 if (TmpByte == 1)
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_select_encode, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_select_encode, ref TmpByte);
                     comboBox3.SelectedIndex = 0;
                     // The encoding value is shifted by one: value 0 selects item 1, so item 0 of
                     // comboBox12 is never chosen here.
@@ -80,7 +80,7 @@ namespace BRITETO.Printer.Settings
                 {
                     comboBox3.SelectedIndex = 1;
                 }
-                kicd.GetVal(kdw8l, Command_Key.PARA_print_width, ref TmpInt16);
+                commandKey.GetVal(keyArea, Command_Key.PARA_print_width, ref TmpInt16);
                 int iItemIndex = 0;
                 // The first item whose text contains the width wins, so item order matters; if no
                 // item matches, the current selection is left unchanged.
@@ -98,12 +98,12 @@ namespace BRITETO.Printer.Settings
                 if (M_ToGet_PaperMode)
                 {
                     // Paper mode is queried against the area from Action_GetArea, not against
-                    // kdw8l like the other values.
-                    kicd.GetVal(iArea, Command_Key.PARA_paper_mode, ref TmpByte);
-                    strPaperMode = GlobalCmnDalnerixVar.DictValue2Caption(TmpByte.ToString(), M_DictPaperMode, ref Tmp);
-                    // Tmp is 1 only when the value was found in the dictionary; otherwise the
+                    // keyArea like the other values.
+                    commandKey.GetVal(iArea, Command_Key.PARA_paper_mode, ref TmpByte);
+                    strPaperMode = GlobalCmnDalnerixVar.DictValue2Caption(TmpByte.ToString(), M_DictPaperMode, ref iFound);
+                    // iFound is 1 only when the value was found in the dictionary; otherwise the
                     // combo box keeps its previous selection.
-                    if (Tmp == 1)
+                    if (iFound == 1)
                     {
                         GlobalCmnDalnerixVar.SetComboBoxItemByText(this.cmbPaperMode, strPaperMode);
                     }
@@ -116,7 +116,7 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_uart_baudrate, ref TmpInt32);
+                        commandKey.GetVal(keyArea, Command_Key.PARA_uart_baudrate, ref TmpInt32);
                         cmbBaudRate.Text = TmpInt32.ToString();
                     }
                     catch
@@ -139,22 +139,22 @@ namespace BRITETO.Printer.Settings
                 }
                 if (M_ToGet_ComDataBit)
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_uart_databits, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_uart_databits, ref TmpByte);
                     cmbDataLength.Text = TmpByte.ToString();
                 }
                 if (M_ToGet_ComStopBit)
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_uart_stopbits, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_uart_stopbits, ref TmpByte);
                     comboBox6.SelectedIndex = TmpByte;
                 }
                 if (M_ToGet_ComParityCheck)
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_uart_parity, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_uart_parity, ref TmpByte);
                     cmbParitySelecttion.SelectedIndex = TmpByte;
                 }
                 if (M_ToGet_ComFlowControl)
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_uart_flow_mode, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_uart_flow_mode, ref TmpByte);
                     TempI2 = GlobalDalnerixVar.ItemValue2ItemIndex(TmpByte.ToString(), GlobalDalnerixVar.Handshaking_Values, GlobalDalnerixVar.Handshaking_ItemIndexs, ref TempI);
                     // TempI is 1 only when the value was found among the handshaking values;
                     // otherwise the selection is left unchanged.
@@ -172,22 +172,22 @@ namespace BRITETO.Printer.Settings
                 // comma-separated list matches: ",AB," is not found in ",ABC,".
                 if (GlobalConst.CodePageKey_322.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_character_code_page_2, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_character_code_page_2, ref TmpByte);
                     strCodePage = printer.GetCodeTableIndex("", TmpByte.ToString());
                 }
                 else
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_character_code_page, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_character_code_page, ref TmpByte);
                     strCodePage = printer.GetCodeTableIndex("", TmpByte.ToString());
                 }
                 cmbCodepage.Text = strCodePage;
-                kicd.GetVal(kdw8l, Command_Key.PARA_international_character, ref TmpByte);
+                commandKey.GetVal(keyArea, Command_Key.PARA_international_character, ref TmpByte);
                 cmbInternatCharSet.SelectedIndex = TmpByte;
                 #endregion
 
                 //切刀
                 #region //切刀
-                kicd.GetVal(kdw8l, Command_Key.PARA_cut_enable, ref TmpByte);
+                commandKey.GetVal(keyArea, Command_Key.PARA_cut_enable, ref TmpByte);
                 checkBox1.Checked = TmpByte == 1;
                 // Cutter details are read only when the cutter is enabled and the model is not in
                 // the no-cover-cutter list.
@@ -200,8 +200,6 @@ namespace BRITETO.Printer.Settings
 
                     if (GlobalConst.printerType_IsTP80K.Contains("," + printer.ModelName + ","))
                     {
-                        Command_Key m_kdcmd = new Command_Key(printer);
-
                         Pr = new byte[19] { 0x1b, 0x1c, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65,
                                                 0x74, 0x6b, 0x65, 0x79, 0x0d, 0x0a, 0x01, 0x8A,
                                                 0x00, 0x06
@@ -235,9 +233,9 @@ namespace BRITETO.Printer.Settings
                             // switches the form to the extended set of cutter radio buttons. A
                             // failure still marks the cutter as initialised, so the query is not
                             // repeated.
-                            int tmp_tempInt = kicd.GetVal(kdw8l, Command_Key.PARA_act_after_cover_in, ref TmpByte);
+                            int tmp_ReadCount = commandKey.GetVal(keyArea, Command_Key.PARA_act_after_cover_in, ref TmpByte);
                             isInitCutter = true;
-                            if (tmp_tempInt > 0)
+                            if (tmp_ReadCount > 0)
                             {
                                 isNewCutterMode = true;
                                 this.radioButton7.Visible = radioButton8.Visible
@@ -280,7 +278,7 @@ namespace BRITETO.Printer.Settings
 
                     if (isNewCutterMode)
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_power_on_action, ref TmpByte);
+                        commandKey.GetVal(keyArea, Command_Key.PARA_power_on_action, ref TmpByte);
                         // Values with no matching case leave the radio buttons as they were.
                         switch (TmpByte)
                         {
@@ -306,7 +304,7 @@ namespace BRITETO.Printer.Settings
                         }
                         if (!GlobalConst.NotNeedCutter_CoverIn.Contains("," + printer.ModelName + ","))
                         {
-                            kicd.GetVal(kdw8l, Command_Key.PARA_act_after_cover_in, ref TmpByte);
+                            commandKey.GetVal(keyArea, Command_Key.PARA_act_after_cover_in, ref TmpByte);
                             switch (TmpByte)
                             {
                                 case 0:
@@ -333,7 +331,7 @@ namespace BRITETO.Printer.Settings
                     }
                     else
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_cover_cut, ref TmpByte);
+                        commandKey.GetVal(keyArea, Command_Key.PARA_cover_cut, ref TmpByte);
                         // In the old cutter mode only 1 selects the first button; every other
                         // value selects the alternative.
                         if (TmpByte == 1)
@@ -344,7 +342,7 @@ namespace BRITETO.Printer.Settings
                         {
                             this.radioButton2.Checked = true;
                         }
-                        kicd.GetVal(kdw8l, Command_Key.PARA_poweron_cut, ref TmpByte);
+                        commandKey.GetVal(keyArea, Command_Key.PARA_poweron_cut, ref TmpByte);
                         if (TmpByte == 1)
                         {
                             this.radioButton4.Checked = true;
@@ -364,7 +362,7 @@ namespace BRITETO.Printer.Settings
                 #region //btn切刀
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","), GlobalConst.CutterButtonSetting))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_cut_mode, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_cut_mode, ref TmpByte);
                     // Only values 0 and 1 are mapped; any other value leaves both buttons
                     // unchanged.
                     switch (TmpByte)
@@ -382,7 +380,7 @@ namespace BRITETO.Printer.Settings
 
                 //换行
                 #region //换行
-                kicd.GetVal(kdw8l, Command_Key.PARA_auto_line_feed, ref TmpByte);
+                commandKey.GetVal(keyArea, Command_Key.PARA_auto_line_feed, ref TmpByte);
                 comboBox7.SelectedIndex = TmpByte;
                 #endregion
 
@@ -392,7 +390,7 @@ namespace BRITETO.Printer.Settings
                 {
                     if (!GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","), GlobalConst.FTN_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__02_IsN))
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_cut_buzzer_enable, ref byteFTN_GroupBuzzerInBuzzer_OfTemp1,
+                        commandKey.GetVal(keyArea, Command_Key.PARA_cut_buzzer_enable, ref byteFTN_GroupBuzzerInBuzzer_OfTemp1,
                                           (byte)byteFTN_GroupBuzzerInBuzzer_OfTemp1.Length);
                         // Reply layout: byte 0 is the enable flag, bytes 1 to 3 are beep count,
                         // beep time and pause time, each 0 to 255.
@@ -403,13 +401,13 @@ namespace BRITETO.Printer.Settings
                     }
                     if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","), GlobalConst.FTN_BuzzerB_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY))
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_cut_buzzer_enable, ref byteFTN_GroupBuzzerInBuzzerB_OfTemp1,
+                        commandKey.GetVal(keyArea, Command_Key.PARA_cut_buzzer_enable, ref byteFTN_GroupBuzzerInBuzzerB_OfTemp1,
                                           (byte)byteFTN_GroupBuzzerInBuzzerB_OfTemp1.Length);
                         BuzzerB_chkBuzzerBuzzerState_checkBox2.Checked = byteFTN_GroupBuzzerInBuzzerB_OfTemp1[0] == 1 ? true : false;
 
 
-                        TempS = GlobalCmnDalnerixVar.DictValue2Caption(byteFTN_GroupBuzzerInBuzzerB_OfTemp1[1].ToString(), M_DictBuzzerType, ref Tmp);
-                        if (Tmp == 1)
+                        TempS = GlobalCmnDalnerixVar.DictValue2Caption(byteFTN_GroupBuzzerInBuzzerB_OfTemp1[1].ToString(), M_DictBuzzerType, ref iFound);
+                        if (iFound == 1)
                         {
                             GlobalCmnDalnerixVar.SetComboBoxItemByText(this.BuzzerB_cmbBuzzerType, TempS);
                         }
@@ -419,7 +417,7 @@ namespace BRITETO.Printer.Settings
                     }
                     if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","), GlobalConst.FTN_BuzzerC_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY))
                     {
-                        kicd.GetVal(kdw8l, Command_Key.PARA_cut_buzzer_enable, ref FTN_GroupBuzzerInBuzzerC_OfTemp1,
+                        commandKey.GetVal(keyArea, Command_Key.PARA_cut_buzzer_enable, ref FTN_GroupBuzzerInBuzzerC_OfTemp1,
                                           (byte)FTN_GroupBuzzerInBuzzerC_OfTemp1.Length);
                         BuzzerC_txtBuzzerInBuzzerBeepTimes.Text = FTN_GroupBuzzerInBuzzerC_OfTemp1[1].ToString();
                         BuzzerC_txtBuzzerInBuzzerBeepingTime.Text = FTN_GroupBuzzerInBuzzerC_OfTemp1[2].ToString();
@@ -435,13 +433,13 @@ namespace BRITETO.Printer.Settings
                 {
                     // Short pause before this query.
                     System.Threading.Thread.Sleep(50);
-                    kicd.GetVal(kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, ref byteFTN_GroupBuzzerOutBuzzer_OfTemp1, (byte)byteFTN_GroupBuzzerOutBuzzer_OfTemp1.Length);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_BuzzerOutBuzzerState, ref byteFTN_GroupBuzzerOutBuzzer_OfTemp1, (byte)byteFTN_GroupBuzzerOutBuzzer_OfTemp1.Length);
                     this.chkBuzzerOutBuzzerState.Checked = byteFTN_GroupBuzzerOutBuzzer_OfTemp1[0] == 1 ? true : false;
                     txtBuzzerOutBuzzerBeepTimes.Text = byteFTN_GroupBuzzerOutBuzzer_OfTemp1[1].ToString();
                 }
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","), GlobalConst.FTN_BuzzerC_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, ref FTN_GroupBuzzerOutBuzzerC_OfTemp1,
+                    commandKey.GetVal(keyArea, Command_Key.PARA_BuzzerOutBuzzerState, ref FTN_GroupBuzzerOutBuzzerC_OfTemp1,
                                           (byte)FTN_GroupBuzzerOutBuzzerC_OfTemp1.Length);
                     // Same two-byte, low-byte-first value as above: 0x10 and 0x00 give 16.
                     BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text = (FTN_GroupBuzzerOutBuzzerC_OfTemp1[2] + FTN_GroupBuzzerOutBuzzerC_OfTemp1[3] * 256).ToString();
@@ -450,7 +448,7 @@ namespace BRITETO.Printer.Settings
 
                 //纸盒完成后找脚的方式设置
                 #region //纸盒完成后找脚的方式设置
-                kicd.GetVal(kdw8l, Command_Key.PARA_dpi, ref TmpByte);
+                commandKey.GetVal(keyArea, Command_Key.PARA_dpi, ref TmpByte);
                 comboBox9.SelectedIndex = TmpByte;
                 #endregion
 
@@ -458,7 +456,7 @@ namespace BRITETO.Printer.Settings
                 #region//USB相关
                 try
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_usb_interface_select, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_usb_interface_select, ref TmpByte);
                     this.comboBox10.SelectedIndex = TmpByte;
                 }
                 catch (Exception ep)
@@ -471,7 +469,7 @@ namespace BRITETO.Printer.Settings
                 #region 蜂鸣器开关
                 if (!GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","), GlobalConst.FTN_BuzzerSwitch_OfTemp1__SupportStyle__02_IsN))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_buzzer_enable, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_buzzer_enable, ref TmpByte);
                     this.chkBuzzerState.Checked = TmpByte == 1 ? true : false;
                 }
                 #endregion
@@ -479,7 +477,7 @@ namespace BRITETO.Printer.Settings
                 #region 蜂鸣器音量
                 if (!GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","), GlobalConst.FTN_BuzzerSoundVolume_OfTemp1__SupportStyle__02_IsN))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_buzzer_volum, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_buzzer_volum, ref TmpByte);
                     // The printer's volume starts at 1 and the combo index at 0, so 1 selects item
                     // 0. A value of 0 gives index -1, which clears the selection.
                     this.cmbBuzzerSoundVolume.SelectedIndex = TmpByte - 1;
@@ -489,7 +487,7 @@ namespace BRITETO.Printer.Settings
                 #region//设置Epson驱动(打印模式)
                 if (GlobalCmnVar.ContainsBritetoName(this.printer.ModelName, GlobalConst.Param_HaveSetEps))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_epson_opos_flag, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_epson_opos_flag, ref TmpByte);
                     cbxSetEps.SelectedIndex = TmpByte;
                 }
                 #endregion
@@ -504,7 +502,7 @@ namespace BRITETO.Printer.Settings
 
                     int tmp_ReadLen = 0;
                     int tmp_RemainLen = 256;//需读取的长度
-                    int tmp_RetryTimes = 0;
+                    int tmp_ReadCount = 0;
                     byte[] tmp_byteData = null;
                     // Each attempt asks for at most the remaining length, and every failed attempt
                     // subtracts 64. That allows at most four attempts, of 256, 192, 128 and 64
@@ -520,8 +518,8 @@ namespace BRITETO.Printer.Settings
                             tmp_ReadLen = tmp_RemainLen;
                         }
                         tmp_byteData = new byte[tmp_ReadLen];
-                        tmp_RetryTimes = this.printer.ReadDataS(ref tmp_byteData, 0, tmp_ReadLen, true);
-                        if (tmp_RetryTimes > 0)
+                        tmp_ReadCount = this.printer.ReadDataS(ref tmp_byteData, 0, tmp_ReadLen, true);
+                        if (tmp_ReadCount > 0)
                         {
                             break;
                         }
@@ -529,9 +527,9 @@ namespace BRITETO.Printer.Settings
                     }
                     // The text box is filled only when a read succeeded; otherwise it keeps its
                     // previous value.
-                    if (tmp_RetryTimes > 0)
+                    if (tmp_ReadCount > 0)
                     {
-                        txtAdValue.Text = Encoding.Default.GetString(tmp_byteData, 0, tmp_RetryTimes);
+                        txtAdValue.Text = Encoding.Default.GetString(tmp_byteData, 0, tmp_ReadCount);
                     }
                     txtSupport_AdValue.Text = "";
 
@@ -545,15 +543,15 @@ namespace BRITETO.Printer.Settings
                     {
                         tmp_ReadLen = 1024;
                         tmp_byteData = new byte[tmp_ReadLen];
-                        tmp_RetryTimes = this.printer.ReadDataS(ref tmp_byteData, 0, tmp_ReadLen, true);
-                        if (tmp_RetryTimes > 0)
+                        tmp_ReadCount = this.printer.ReadDataS(ref tmp_byteData, 0, tmp_ReadLen, true);
+                        if (tmp_ReadCount > 0)
                         {
                             break;
                         }
                         tmp_RemainLen -= 64;
                     }
 
-                    if (tmp_RetryTimes > 0)
+                    if (tmp_ReadCount > 0)
                     {
                         // The first four bytes are read as a little-endian Int32 on Windows. For
                         // example, 0x64 0x00 0x00 0x00 gives 100.
@@ -601,8 +599,8 @@ namespace BRITETO.Printer.Settings
                     txtAdValue.Text = BitConverter.ToInt16(readstr, 0).ToString();
                     txtSupport_AdValue.Text = "";
 
-                    byte[] cmdQuery_AdValue = { 0x1D, 0x49, 0x4B };
-                    this.printer.WriteData(cmdQuery_AdValue, cmdQuery_AdValue.Length);
+                    byte[] cmdQuery_AdThreshold = { 0x1D, 0x49, 0x4B };
+                    this.printer.WriteData(cmdQuery_AdThreshold, cmdQuery_AdThreshold.Length);
                     System.Threading.Thread.Sleep(30);
 
                     byte[] readstr2 = new byte[2];
@@ -625,22 +623,22 @@ namespace BRITETO.Printer.Settings
                 {
                     // When the permission applies, this value replaces any threshold shown by the
                     // model-specific queries above.
-                    kicd.GetVal(kdw8l, Command_Key.PARA_AdThreshold, ref TmpInt32);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_AdThreshold, ref TmpInt32);
                     txtAdThreshold.Text = TmpInt32.ToString();
                 }
                 #endregion
 
                 // Only this final check turns Setting back on. On failure, its message is shown
                 // only if one was returned.
-                if (Action_DoGet_AdA(false, ref ValueX))
+                if (Action_DoGet_AdA(false, ref errorInfo))
                 {
                     btnSet.Enabled = true;
                 }
                 else
                 {
-                    if (!string.IsNullOrEmpty(ValueX))
+                    if (!string.IsNullOrEmpty(errorInfo))
                     {
-                        GlobalCmnVar.ShowDefMsg(ValueX);
+                        GlobalCmnVar.ShowDefMsg(errorInfo);
                     }
                 }
 
@@ -671,13 +669,13 @@ namespace BRITETO.Printer.Settings
 
                 if (GlobalConst.NetMode_TP80NPS.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_NetSwitch, ref TmpByte);
-                    comboBox5.SelectedIndex = (int)TmpByte;
+                    commandKey.GetVal(keyArea, Command_Key.PARA_NetSwitch, ref TmpByte);
+                    comboBox5.SelectedIndex = TmpByte;
                 }
 
                 if (GlobalConst.WiFi_Flashing_Light.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_WiFi_Flashing_Light, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_WiFi_Flashing_Light, ref TmpByte);
                     comboBox13.SelectedIndex = TmpByte;
                 }
 
@@ -685,7 +683,7 @@ namespace BRITETO.Printer.Settings
                 // result of the later one. Values with no case leave the text unchanged.
                 if (GlobalConst.PPL_TL31.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_paper_mode, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_paper_mode, ref TmpByte);
                     switch (TmpByte)
                     {
                         case 0:
@@ -701,7 +699,7 @@ namespace BRITETO.Printer.Settings
 
                 if (GlobalConst.PPL_TP807.Contains("," + printer.ModelName + ","))
                 {
-                    kicd.GetVal(kdw8l, Command_Key.PARA_protocol, ref TmpByte);
+                    commandKey.GetVal(keyArea, Command_Key.PARA_protocol, ref TmpByte);
                     switch (TmpByte)
                     {
                         case 7:
@@ -749,12 +747,12 @@ namespace BRITETO.Printer.Settings
         /// </summary>
         public byte[] intToByte(int res)
         {
-            byte[] await = new byte[4];
-            await[0] = (byte)((int)(res & 0xff));
-            await[1] = (byte)((res >> 8) & 0xff);
-            await[2] = (byte)((res >> 16) & 0xff);
-            await[3] = (byte)((int)(res >> 24) & 0xff);
-            return await;
+            byte[] bytes = new byte[4];
+            bytes[0] = (byte)(res & 0xff);
+            bytes[1] = (byte)((res >> 8) & 0xff);
+            bytes[2] = (byte)((res >> 16) & 0xff);
+            bytes[3] = (byte)((res >> 24) & 0xff);
+            return bytes;
         }
 
         /// <summary>
@@ -763,10 +761,10 @@ namespace BRITETO.Printer.Settings
         /// </summary>
         private byte[] Int2Byte(int a)
         {
-            byte[] ws = new byte[2];
-            ws[0] = (byte)(a >> 8);
-            ws[1] = (byte)a;
-            return ws;
+            byte[] bytes = new byte[2];
+            bytes[0] = (byte)(a >> 8);
+            bytes[1] = (byte)a;
+            return bytes;
         }
 
     }
