@@ -282,43 +282,43 @@ namespace BRITETO.Printer
             // This returns the CBX models followed, in debug builds only, by a separator row and
             // one test model. The result is always a new array, so the static CBX list is never
             // handed out directly.
-            string[] strArray = null;
-            string[] strArray2 = null;
+            string[] result = null;
+            string[] debugEntries = null;
             if (GlobalUtilityVar.GIsDebug)
             {
-                strArray2 = new string[] { "----test(from code____x)----", "TP808" };
+                debugEntries = new string[] { "----test(from code____x)----", "TP808" };
             }
             // The total is counted first so the result can be allocated once. Each null list adds
             // zero, and outside debug builds the result has the same entries as
             // CBXSupportPrinterList.
-            int num = 0;
+            int total = 0;
             if (CBXSupportPrinterList != null)
             {
-                num += CBXSupportPrinterList.Length;
+                total += CBXSupportPrinterList.Length;
             }
-            if (strArray2 != null)
+            if (debugEntries != null)
             {
-                num += strArray2.Length;
+                total += debugEntries.Length;
             }
             // The fill below writes exactly as many entries as were counted. Example: 8 CBX
             // entries plus 2 debug entries give 10 slots, and the cursor ends at 10.
-            strArray = new string[num];
-            int num2 = 0;
+            result = new string[total];
+            int index = 0;
             if (CBXSupportPrinterList != null)
             {
                 for (int i = 0; i < CBXSupportPrinterList.Length; i++)
                 {
-                    strArray[num2++] = CBXSupportPrinterList[i];
+                    result[index++] = CBXSupportPrinterList[i];
                 }
             }
-            if (strArray2 != null)
+            if (debugEntries != null)
             {
-                for (int j = 0; j < strArray2.Length; j++)
+                for (int j = 0; j < debugEntries.Length; j++)
                 {
-                    strArray[num2++] = strArray2[j];
+                    result[index++] = debugEntries[j];
                 }
             }
-            return strArray;
+            return result;
         }
 
         internal static string[] GetPrts_Deli_SupportPrinterList()
@@ -326,18 +326,18 @@ namespace BRITETO.Printer
             // This builds the Deli list. In debug builds it also adds a separator, the whole base
             // list and a block of test names, in that order. The separator and test names are
             // ordinary strings in the result.
-            string[] strArray = null;
-            string[] strArray2 = null;
+            string[] result = null;
+            string[] debugEntries = null;
             if (GlobalUtilityVar.GIsDebug)
             {
-                strArray2 = new string[] { "----test(from code____x)----", "HM-C120(M11) TestBriteto01", "testprt01", "testprt02", "testprt03", "BRITETO650", "ELGIN i9", "ELGIN i7", "ELGIN i8", "TP582S", GlobalPrintConst.GetDef__CModelName_TP582S__TP201C(), GlobalPrintConst.GetDef__CModelName_KP806PLUS__Forky88(), "N31", "HM-A300S", GlobalPrintConst.GetDef__CModelName_1051() };
+                debugEntries = new string[] { "----test(from code____x)----", "HM-C120(M11) TestBriteto01", "testprt01", "testprt02", "testprt03", "BRITETO650", "ELGIN i9", "ELGIN i7", "ELGIN i8", "TP582S", GlobalPrintConst.GetDef__CModelName_TP582S__TP201C(), GlobalPrintConst.GetDef__CModelName_KP806PLUS__Forky88(), "N31", "HM-A300S", GlobalPrintConst.GetDef__CModelName_1051() };
             }
             // The counting and filling steps test the same conditions in the same order. Both must
             // change together.
-            int num = 0;
+            int total = 0;
             if (DeliSupportPrinterList != null)
             {
-                num += DeliSupportPrinterList.Length;
+                total += DeliSupportPrinterList.Length;
             }
             // In debug builds the count reserves one extra slot for the separator row written
             // below, plus the whole base list. Example: 34 Deli entries, 1 separator, N base
@@ -346,20 +346,20 @@ namespace BRITETO.Printer
             {
                 // This increment is the separator slot. It must match the single separator written
                 // in the fill loop, or the last entry would not fit.
-                num++;
-                num += GetPrts_BRITETOSupportPrinterList().Length;
+                total++;
+                total += GetPrts_BRITETOSupportPrinterList().Length;
             }
-            if (strArray2 != null)
+            if (debugEntries != null)
             {
-                num += strArray2.Length;
+                total += debugEntries.Length;
             }
-            strArray = new string[num];
-            int num2 = 0;
+            result = new string[total];
+            int index = 0;
             if (DeliSupportPrinterList != null)
             {
                 for (int i = 0; i < DeliSupportPrinterList.Length; i++)
                 {
-                    strArray[num2++] = DeliSupportPrinterList[i];
+                    result[index++] = DeliSupportPrinterList[i];
                 }
             }
             // This test must stay identical to the one in the counting step above. The two steps
@@ -368,22 +368,22 @@ namespace BRITETO.Printer
             {
                 // The separator row goes into the list as an ordinary model name. Anything that
                 // reads this list sees it as one more choice.
-                strArray[num2++] = "----test(from BRITETOSupportPrinterList____x)----";
+                result[index++] = "----test(from BRITETOSupportPrinterList____x)----";
                 // The base list getter is called once per element. This is correct only because
                 // its result cannot change while the loop runs.
                 for (int j = 0; j < GetPrts_BRITETOSupportPrinterList().Length; j++)
                 {
-                    strArray[num2++] = GetPrts_BRITETOSupportPrinterList()[j];
+                    result[index++] = GetPrts_BRITETOSupportPrinterList()[j];
                 }
             }
-            if (strArray2 != null)
+            if (debugEntries != null)
             {
-                for (int k = 0; k < strArray2.Length; k++)
+                for (int k = 0; k < debugEntries.Length; k++)
                 {
-                    strArray[num2++] = strArray2[k];
+                    result[index++] = debugEntries[k];
                 }
             }
-            return strArray;
+            return result;
         }
 
         internal static string[] GetPrts_EC_T8080E_SupportPrinterList()
@@ -532,47 +532,47 @@ namespace BRITETO.Printer
         {
             // This builds the base list followed by the debug-only entries. Outside debug builds
             // the result is a fresh copy of the base list, so callers can change it freely.
-            string[] strArray = null;
-            string[] strArray2 = null;
+            string[] result = null;
+            string[] debugEntries = null;
             if (GlobalUtilityVar.GIsDebug)
             {
                 // Some names occur both in the base list and among these entries, and the same
                 // call appears twice in this array. Nothing removes the duplicates, so such a
                 // model can show up more than once.
-                strArray2 = new string[] { "----test----", "HM-C120(M11) TestBriteto01", "testprt01", "testprt02", "testprt03", "BRITETO650", "ELGIN i9", "ELGIN i7", "TP582S", "DL-X1", "DL-X2", "DL-X3", "DL-X4", GlobalPrintConst.GetDef__CModelName_TP582S__TP201C(), GlobalPrintConst.GetDef__CModelName_KP806PLUS__Forky88(), GlobalPrintConst.GetDef__CModelName_TP808__MM8080(), GlobalPrintConst.GetDef__CModelName_2063(), GlobalPrintConst.GetDef__CModelName_2062(), "A5", GlobalPrintConst.GetDef__CModelName_2077(), GlobalPrintConst.GetDef__CModelName_1074(), GlobalPrintConst.GetMNDef_CModelName_1080(), GlobalPrintConst.GetDef__CModelName_2077(), GlobalPrintConst.GetMNDef_CModelName_1090() };
+                debugEntries = new string[] { "----test----", "HM-C120(M11) TestBriteto01", "testprt01", "testprt02", "testprt03", "BRITETO650", "ELGIN i9", "ELGIN i7", "TP582S", "DL-X1", "DL-X2", "DL-X3", "DL-X4", GlobalPrintConst.GetDef__CModelName_TP582S__TP201C(), GlobalPrintConst.GetDef__CModelName_KP806PLUS__Forky88(), GlobalPrintConst.GetDef__CModelName_TP808__MM8080(), GlobalPrintConst.GetDef__CModelName_2063(), GlobalPrintConst.GetDef__CModelName_2062(), "A5", GlobalPrintConst.GetDef__CModelName_2077(), GlobalPrintConst.GetDef__CModelName_1074(), GlobalPrintConst.GetMNDef_CModelName_1080(), GlobalPrintConst.GetDef__CModelName_2077(), GlobalPrintConst.GetMNDef_CModelName_1090() };
             }
-            int num = 0;
+            int total = 0;
             // The base-list getter never returns null, because both of its branches return
             // readonly fields that are set at start-up. The null check guards against that
             // changing.
             if (GetPrts_BRITETOSupportPrinterList() != null)
             {
-                num += GetPrts_BRITETOSupportPrinterList().Length;
+                total += GetPrts_BRITETOSupportPrinterList().Length;
             }
-            if (strArray2 != null)
+            if (debugEntries != null)
             {
-                num += strArray2.Length;
+                total += debugEntries.Length;
             }
             // The size is the base-list length plus the debug-entry length. Example: N base
             // entries plus 24 debug entries give N + 24 slots, and 0 extra slots in a release
             // build.
-            strArray = new string[num];
-            int num2 = 0;
+            result = new string[total];
+            int index = 0;
             if (GetPrts_BRITETOSupportPrinterList() != null)
             {
                 for (int i = 0; i < GetPrts_BRITETOSupportPrinterList().Length; i++)
                 {
-                    strArray[num2++] = GetPrts_BRITETOSupportPrinterList()[i];
+                    result[index++] = GetPrts_BRITETOSupportPrinterList()[i];
                 }
             }
-            if (strArray2 != null)
+            if (debugEntries != null)
             {
-                for (int j = 0; j < strArray2.Length; j++)
+                for (int j = 0; j < debugEntries.Length; j++)
                 {
-                    strArray[num2++] = strArray2[j];
+                    result[index++] = debugEntries[j];
                 }
             }
-            return strArray;
+            return result;
         }
 
         /// <summary>
@@ -1113,119 +1113,119 @@ namespace BRITETO.Printer
                         {
                             DemoSupportPrinterList[index++] = GetPrts_BRITETOSupportPrinterList()[i];
                         }
-                        for (int j = 0; j < DTSupportPrinterList.Length; j++)
+                        for (int i = 0; i < DTSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = DTSupportPrinterList[j];
+                            DemoSupportPrinterList[index++] = DTSupportPrinterList[i];
                         }
-                        for (int k = 0; k < VLSupportPrinterList.Length; k++)
+                        for (int i = 0; i < VLSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = VLSupportPrinterList[k];
+                            DemoSupportPrinterList[index++] = VLSupportPrinterList[i];
                         }
-                        for (int m = 0; m < SMSupportPrinterList.Length; m++)
+                        for (int i = 0; i < SMSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = SMSupportPrinterList[m];
+                            DemoSupportPrinterList[index++] = SMSupportPrinterList[i];
                         }
-                        for (int n = 0; n < FiscatSupportPrinterList.Length; n++)
+                        for (int i = 0; i < FiscatSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = FiscatSupportPrinterList[n];
+                            DemoSupportPrinterList[index++] = FiscatSupportPrinterList[i];
                         }
-                        for (int num6 = 0; num6 < ZUMASupportPrinterList.Length; num6++)
+                        for (int i = 0; i < ZUMASupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = ZUMASupportPrinterList[num6];
+                            DemoSupportPrinterList[index++] = ZUMASupportPrinterList[i];
                         }
                         // The reference models are placed in the middle of the list, after the
                         // ZUMA models, not at the front.
-                        for (int num7 = 0; num7 < ReferencePrinterList.Length; num7++)
+                        for (int i = 0; i < ReferencePrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = ReferencePrinterList[num7];
+                            DemoSupportPrinterList[index++] = ReferencePrinterList[i];
                         }
-                        for (int num8 = 0; num8 < ElginSupportPrinterList.Length; num8++)
+                        for (int i = 0; i < ElginSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = ElginSupportPrinterList[num8];
+                            DemoSupportPrinterList[index++] = ElginSupportPrinterList[i];
                         }
-                        for (int num9 = 0; num9 < HKASupportPrinterList.Length; num9++)
+                        for (int i = 0; i < HKASupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = HKASupportPrinterList[num9];
+                            DemoSupportPrinterList[index++] = HKASupportPrinterList[i];
                         }
-                        for (int num10 = 0; num10 < KMSupportPrinterList.Length; num10++)
+                        for (int i = 0; i < KMSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = KMSupportPrinterList[num10];
+                            DemoSupportPrinterList[index++] = KMSupportPrinterList[i];
                         }
-                        for (int num11 = 0; num11 < KM_ASupportPrinterList.Length; num11++)
+                        for (int i = 0; i < KM_ASupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = KM_ASupportPrinterList[num11];
+                            DemoSupportPrinterList[index++] = KM_ASupportPrinterList[i];
                         }
-                        for (int num12 = 0; num12 < SyncrownSupportPrinterList.Length; num12++)
+                        for (int i = 0; i < SyncrownSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = SyncrownSupportPrinterList[num12];
+                            DemoSupportPrinterList[index++] = SyncrownSupportPrinterList[i];
                         }
-                        for (int num13 = 0; num13 < PPOSSupportPrinterList.Length; num13++)
+                        for (int i = 0; i < PPOSSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = PPOSSupportPrinterList[num13];
+                            DemoSupportPrinterList[index++] = PPOSSupportPrinterList[i];
                         }
-                        for (int num14 = 0; num14 < DeliSupportPrinterList.Length; num14++)
+                        for (int i = 0; i < DeliSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = DeliSupportPrinterList[num14];
+                            DemoSupportPrinterList[index++] = DeliSupportPrinterList[i];
                         }
-                        for (int num15 = 0; num15 < DeliPOSSupportPrinterList.Length; num15++)
+                        for (int i = 0; i < DeliPOSSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = DeliPOSSupportPrinterList[num15];
+                            DemoSupportPrinterList[index++] = DeliPOSSupportPrinterList[i];
                         }
-                        for (int num16 = 0; num16 < ELGIN_106SupportPrinterList.Length; num16++)
+                        for (int i = 0; i < ELGIN_106SupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = ELGIN_106SupportPrinterList[num16];
+                            DemoSupportPrinterList[index++] = ELGIN_106SupportPrinterList[i];
                         }
-                        for (int num17 = 0; num17 < YUNSUNSupportPrinterList.Length; num17++)
+                        for (int i = 0; i < YUNSUNSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = YUNSUNSupportPrinterList[num17];
+                            DemoSupportPrinterList[index++] = YUNSUNSupportPrinterList[i];
                         }
-                        for (int num18 = 0; num18 < YiBaoSupportPrinterList.Length; num18++)
+                        for (int i = 0; i < YiBaoSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = YiBaoSupportPrinterList[num18];
+                            DemoSupportPrinterList[index++] = YiBaoSupportPrinterList[i];
                         }
-                        for (int num19 = 0; num19 < AIBAOSupportPrinterList.Length; num19++)
+                        for (int i = 0; i < AIBAOSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = AIBAOSupportPrinterList[num19];
+                            DemoSupportPrinterList[index++] = AIBAOSupportPrinterList[i];
                         }
-                        for (int num20 = 0; num20 < FlytechSupportPrinterList.Length; num20++)
+                        for (int i = 0; i < FlytechSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = FlytechSupportPrinterList[num20];
+                            DemoSupportPrinterList[index++] = FlytechSupportPrinterList[i];
                         }
-                        for (int num21 = 0; num21 < TengenSupportPrinterList.Length; num21++)
+                        for (int i = 0; i < TengenSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = TengenSupportPrinterList[num21];
+                            DemoSupportPrinterList[index++] = TengenSupportPrinterList[i];
                         }
-                        for (int num22 = 0; num22 < AOKIASupportPrinterList.Length; num22++)
+                        for (int i = 0; i < AOKIASupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = AOKIASupportPrinterList[num22];
+                            DemoSupportPrinterList[index++] = AOKIASupportPrinterList[i];
                         }
-                        for (int num23 = 0; num23 < ADLERSupportPrinterList.Length; num23++)
+                        for (int i = 0; i < ADLERSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = ADLERSupportPrinterList[num23];
+                            DemoSupportPrinterList[index++] = ADLERSupportPrinterList[i];
                         }
-                        for (int num24 = 0; num24 < PakindaSupportPrinterList.Length; num24++)
+                        for (int i = 0; i < PakindaSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = PakindaSupportPrinterList[num24];
+                            DemoSupportPrinterList[index++] = PakindaSupportPrinterList[i];
                         }
-                        for (int num25 = 0; num25 < Unnion_TSupportPrinterList.Length; num25++)
+                        for (int i = 0; i < Unnion_TSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = Unnion_TSupportPrinterList[num25];
+                            DemoSupportPrinterList[index++] = Unnion_TSupportPrinterList[i];
                         }
-                        for (int num26 = 0; num26 < RETSOLSupportPrinterList.Length; num26++)
+                        for (int i = 0; i < RETSOLSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = RETSOLSupportPrinterList[num26];
+                            DemoSupportPrinterList[index++] = RETSOLSupportPrinterList[i];
                         }
-                        for (int num27 = 0; num27 < BRITETO_GSupportPrinterList.Length; num27++)
+                        for (int i = 0; i < BRITETO_GSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = BRITETO_GSupportPrinterList[num27];
+                            DemoSupportPrinterList[index++] = BRITETO_GSupportPrinterList[i];
                         }
-                        for (int num28 = 0; num28 < StarSupportPrinterList.Length; num28++)
+                        for (int i = 0; i < StarSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = StarSupportPrinterList[num28];
+                            DemoSupportPrinterList[index++] = StarSupportPrinterList[i];
                         }
-                        for (int num29 = 0; num29 < MKTHLPSupportPrinterList.Length; num29++)
+                        for (int i = 0; i < MKTHLPSupportPrinterList.Length; i++)
                         {
-                            DemoSupportPrinterList[index++] = MKTHLPSupportPrinterList[num29];
+                            DemoSupportPrinterList[index++] = MKTHLPSupportPrinterList[i];
                         }
                         // The merged list is also stored in DemoSupportPrinterList, replacing
                         // whatever the debug block above put there on this call.
