@@ -138,8 +138,7 @@ namespace BRITETO.Printer
         /// </summary>
         public static byte[] HexadecimalStr2Bytes(string hexStr, int num)
         {
-            int len = num;
-            byte[] bytes = new byte[len];
+            byte[] bytes = new byte[num];
             string sST = hexStr.Trim();
             string hexStr2 = "";
             int occur = 2;
@@ -166,7 +165,7 @@ namespace BRITETO.Printer
                     bytes[iw1] = byte.Parse(hexStr2, System.Globalization.NumberStyles.HexNumber);
                 }
                 iw1++;
-                if (len <= iw1)
+                if (num <= iw1)
                 {
                     break;
                 }
@@ -210,8 +209,7 @@ namespace BRITETO.Printer
         {
             // Little-endian: the byte at tmpfOffset is the lowest, e.g. {0x78,0x56,0x34,0x12}
             // gives 0x12345678. Four bytes must exist from tmpfOffset on.
-            int iRs = tmpfBs1[tmpfOffset] | ((tmpfBs1[tmpfOffset + 1]) << 8) | ((tmpfBs1[tmpfOffset + 2]) << 16) | ((tmpfBs1[tmpfOffset + 3]) << 24);
-            return iRs;
+            return tmpfBs1[tmpfOffset] | ((tmpfBs1[tmpfOffset + 1]) << 8) | ((tmpfBs1[tmpfOffset + 2]) << 16) | ((tmpfBs1[tmpfOffset + 3]) << 24);
         }
 
         public static short Bytes2Int16(byte[] tmpfBs1, int tmpfOffset)
@@ -245,18 +243,16 @@ namespace BRITETO.Printer
 
         public static void UInt16ToBytesA(ushort tmpf_UInt16_1, ref byte[] tmpf_bytes, int tmpf_StartIdxOrOffset)
         {
-            byte[] lc_bytes = null;
             // BitConverter follows machine byte order, which is little-endian on the Windows
             // targets of .NET Framework, so this matches Bytes2Int16.
-            lc_bytes = BitConverter.GetBytes(tmpf_UInt16_1);
+            byte[] lc_bytes = BitConverter.GetBytes(tmpf_UInt16_1);
             tmpf_bytes[tmpf_StartIdxOrOffset] = lc_bytes[0];
             tmpf_bytes[tmpf_StartIdxOrOffset + 1] = lc_bytes[1];
         }
 
         public static void UInt32ToBytesA(uint tmpf_UInt32_1, ref byte[] tmpf_bytes, int tmpf_StartIdxOrOffset)
         {
-            byte[] lc_bytes = null;
-            lc_bytes = BitConverter.GetBytes(tmpf_UInt32_1);
+            byte[] lc_bytes = BitConverter.GetBytes(tmpf_UInt32_1);
             tmpf_bytes[tmpf_StartIdxOrOffset] = lc_bytes[0];
             tmpf_bytes[tmpf_StartIdxOrOffset + 1] = lc_bytes[1];
             tmpf_bytes[tmpf_StartIdxOrOffset + 2] = lc_bytes[2];
@@ -277,9 +273,7 @@ namespace BRITETO.Printer
         /// </summary>
         public static string PadLeft_Zero_Int(int tmpfI1, int tmpfTotalWidth)
         {
-            string sRs = "";
-            sRs = tmpfI1.ToString().PadLeft(tmpfTotalWidth, '0');
-            return sRs;
+            return tmpfI1.ToString().PadLeft(tmpfTotalWidth, '0');
         }
 
 
@@ -291,11 +285,9 @@ namespace BRITETO.Printer
         /// <returns></returns>
         public static string IntToHexStr(int tmpfI1, int tmpfTotalWidth)
         {
-            string sRs = "";
             // The width is a minimum digit count, e.g. 255 with width 4 gives "00FF". Negative
             // values appear in 32-bit two's complement, e.g. -1 gives "FFFFFFFF".
-            sRs = tmpfI1.ToString("X" + tmpfTotalWidth.ToString());
-            return sRs;
+            return tmpfI1.ToString("X" + tmpfTotalWidth.ToString());
         }
 
         /// <summary>
@@ -342,12 +334,10 @@ namespace BRITETO.Printer
         /// <returns></returns>
         public static int GetTickDiff(int tmpfAOldTickCount, int tmpfANewTickCount)
         {
-            int iRs = 0;
             // Math.Abs hides the order of the arguments. Environment.TickCount wraps to a negative
             // value after about 24.9 days; a span crossing the wrap overflows the subtraction and
             // gives a wrong size.
-            iRs = Math.Abs(tmpfANewTickCount - tmpfAOldTickCount);
-            return iRs;
+            return Math.Abs(tmpfANewTickCount - tmpfAOldTickCount);
         }
         /// <summary>
         /// Returns the number of milliseconds since the system started, as a 32-bit signed integer.
@@ -355,17 +345,13 @@ namespace BRITETO.Printer
         /// <returns></returns>
         public static int GetTickCount()
         {
-            int iRs = 0;
-            iRs = Environment.TickCount;
-            return iRs;
+            return Environment.TickCount;
         }
 
         public static int GetDateTimeSpanSeconds(DateTime tmpfDtBegin, DateTime tmpfDtEnd)
         {
-            int iRs = 0;
             // Rounds toward negative infinity, so a span of -0.5 s gives -1, not 0.
-            iRs = (int)Math.Floor(tmpfDtEnd.Subtract(tmpfDtBegin).TotalSeconds);
-            return iRs;
+            return (int)Math.Floor(tmpfDtEnd.Subtract(tmpfDtBegin).TotalSeconds);
         }
 
 
@@ -494,8 +480,8 @@ namespace BRITETO.Printer
             // Accepts printable ASCII 33-126, so space (32) is rejected, plus DEL (127) and
             // Backspace (8).
             if ((tmpfChar >= 33 && tmpfChar <= 126)
-                || (tmpfChar == 127)
-                || (tmpfChar == 8)
+                || (tmpfChar == GlobalConstVar.CV_KeyChar_127_CDel)
+                || (tmpfChar == GlobalConstVar.CV_KeyChar_008_CBackSpace)
                 )
             {
             }
@@ -508,9 +494,7 @@ namespace BRITETO.Printer
 
         public static string StringFullReplace(string tmpfS, string tmpfOldPattern, string tmpfNewPattern)
         {
-            string sRs = "";
-            sRs = tmpfS;
-            return sRs.Replace(tmpfOldPattern, tmpfNewPattern);
+            return tmpfS.Replace(tmpfOldPattern, tmpfNewPattern);
         }
 
         public static void SetTabControlPageVisible(TabControl tmpfTabC, TabPage tmpfTabP, bool tmpfVisible)

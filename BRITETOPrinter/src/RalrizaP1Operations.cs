@@ -17,7 +17,7 @@ namespace BRITETO.Printer
         /// <summary>
         /// Written as the second frame byte, 16 = 0x10.
         /// </summary>
-        public static int CV_PartAa_ProtocolVersionOrEencryptionType = 16;//0x10
+        public static int CV_PartAa_ProtocolVersionOrEncryptionType = 16;//0x10
 
         // MM_SYS_GET_DEV_INFO = 0x01, 请求获取设备基本信息
         // MM_SYS_GET_DEV_SN, 请求获取序列号
@@ -66,7 +66,7 @@ namespace BRITETO.Printer
             tmpvSeri = 0;
             tmpf_bytes[tmpvSeri] = (byte)CV_PartAa_FrameHead;
             tmpvSeri = 1;
-            tmpf_bytes[tmpvSeri] = (byte)CV_PartAa_ProtocolVersionOrEencryptionType;
+            tmpf_bytes[tmpvSeri] = (byte)CV_PartAa_ProtocolVersionOrEncryptionType;
             tmpvSeri = 2;
             GlobalCmnVar.UInt16ToBytesA((ushort)tmpf_Bodybytes.Length, ref tmpf_bytes, tmpvSeri);
         }
@@ -112,7 +112,7 @@ namespace BRITETO.Printer
 
         public static void GetPartBa__Ralriza__MM_SYS_GET_DEV_SN(ref byte[] tmpf_bytes)
         {
-            byte[] tmpvPartBaAndQueryStatusA = null;
+            byte[] tmpvPartBa = null;
             int tmpvSeri = 0;
             int tmpv_PartBaParent = 0;
             int tmpv_PartBaChild = 0;
@@ -122,23 +122,23 @@ namespace BRITETO.Printer
             // the data length field written below is 0.
             tmpvBaLen = GetPartBaPrefLenOf__Ralriza() + 2;
             tmpvSeri = 0;
-            tmpvPartBaAndQueryStatusA = new byte[tmpvBaLen + tmpvSeri];
+            tmpvPartBa = new byte[tmpvBaLen + tmpvSeri];
             tmpvSeri = 0;
             tmpv_PartBaParent = CV_PartBaParent_SYS;
             tmpv_PartBaChild = CV_PartBaChild_SYS__GET_DEV_SN;
             tmpv_PartBaType = CV_PartBaType_Request;
-            SetPartBa__Ralriza__Head(ref tmpvPartBaAndQueryStatusA, 0, tmpv_PartBaParent, tmpv_PartBaChild, tmpv_PartBaType);
+            SetPartBa__Ralriza__Head(ref tmpvPartBa, 0, tmpv_PartBaParent, tmpv_PartBaChild, tmpv_PartBaType);
 
             tmpvSeri = 3;
-            GlobalCmnVar.UInt16ToBytesA(0, ref tmpvPartBaAndQueryStatusA, tmpvSeri);
+            GlobalCmnVar.UInt16ToBytesA(0, ref tmpvPartBa, tmpvSeri);
 
-            tmpf_bytes = new byte[tmpvPartBaAndQueryStatusA.Length];
-            Array.Copy(tmpvPartBaAndQueryStatusA, 0, tmpf_bytes, 0, tmpvPartBaAndQueryStatusA.Length);
+            tmpf_bytes = new byte[tmpvPartBa.Length];
+            Array.Copy(tmpvPartBa, 0, tmpf_bytes, 0, tmpvPartBa.Length);
         }
 
         public static void GetPartBa__Ralriza__MM_FILE_SET_LOAD_START(ref byte[] tmpf_bytes)
         {
-            byte[] tmpvPartBaAndQueryStatusA = null;
+            byte[] tmpvPartBa = null;
             int tmpvSeri = 0;
             int tmpv_PartBaParent = 0;
             int tmpv_PartBaChild = 0;
@@ -148,43 +148,43 @@ namespace BRITETO.Printer
             // gives 14 to match.
             tmpvBaLen = GetPartBaPrefLenOf__Ralriza() + 5 + 9;
             tmpvSeri = 0;
-            tmpvPartBaAndQueryStatusA = new byte[tmpvBaLen + tmpvSeri];
+            tmpvPartBa = new byte[tmpvBaLen + tmpvSeri];
             tmpvSeri = 0;
             tmpv_PartBaParent = CV_PartBaParent_FILE;
             tmpv_PartBaChild = CV_PartBaChild_FILE__SET_LOAD_START;
             tmpv_PartBaType = CV_PartBaType_Request;
-            SetPartBa__Ralriza__Head(ref tmpvPartBaAndQueryStatusA, 0, tmpv_PartBaParent, tmpv_PartBaChild, tmpv_PartBaType);
+            SetPartBa__Ralriza__Head(ref tmpvPartBa, 0, tmpv_PartBaParent, tmpv_PartBaChild, tmpv_PartBaType);
 
             tmpvSeri = 3;
-            GlobalCmnVar.UInt16ToBytesA((ushort)14, ref tmpvPartBaAndQueryStatusA, tmpvSeri);
+            GlobalCmnVar.UInt16ToBytesA(14, ref tmpvPartBa, tmpvSeri);
 
 
             //以下均为请求数据段
             tmpvSeri = 5;
-            tmpvPartBaAndQueryStatusA[tmpvSeri] = 1;
+            tmpvPartBa[tmpvSeri] = 1;
 
             tmpvSeri = 6;
 
-            GlobalCmnVar.UInt16ToBytesA((ushort)2, ref tmpvPartBaAndQueryStatusA, tmpvSeri);
+            GlobalCmnVar.UInt16ToBytesA(2, ref tmpvPartBa, tmpvSeri);
             tmpvSeri = 8;
-            tmpvPartBaAndQueryStatusA[tmpvSeri + 0] = 0;
-            tmpvPartBaAndQueryStatusA[tmpvSeri + 1] = 1;
+            tmpvPartBa[tmpvSeri + 0] = 0;
+            tmpvPartBa[tmpvSeri + 1] = 1;
 
             tmpvSeri = 10;
 
-            tmpvPartBaAndQueryStatusA[tmpvSeri] = 2;
+            tmpvPartBa[tmpvSeri] = 2;
 
 
             tmpvSeri = 11;
-            GlobalCmnVar.UInt32ToBytesA(4, ref tmpvPartBaAndQueryStatusA, tmpvSeri);
+            GlobalCmnVar.UInt32ToBytesA(4, ref tmpvPartBa, tmpvSeri);
 
             tmpvSeri = 15;
-            GlobalCmnVar.UInt32ToBytesA(4, ref tmpvPartBaAndQueryStatusA, tmpvSeri);
+            GlobalCmnVar.UInt32ToBytesA(4, ref tmpvPartBa, tmpvSeri);
 
 
 
-            tmpf_bytes = new byte[tmpvPartBaAndQueryStatusA.Length];
-            Array.Copy(tmpvPartBaAndQueryStatusA, 0, tmpf_bytes, 0, tmpvPartBaAndQueryStatusA.Length);
+            tmpf_bytes = new byte[tmpvPartBa.Length];
+            Array.Copy(tmpvPartBa, 0, tmpf_bytes, 0, tmpvPartBa.Length);
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace BRITETO.Printer
         /// </summary>
         public static void GetPartBa__Ralriza__MM_FILE_SET_LOAD_DATA(ref byte[] tmpf_bytes, byte[] tmpf_DataAryByte, int tmpf_DataStartIdx, int tmpf_DataLen, int tmpf_PackageNo)
         {
-            byte[] tmpvPartBaAndQueryStatusA = null;
+            byte[] tmpvPartBa = null;
             int tmpvSeri = 0;
             int tmpv_PartBaParent = 0;
             int tmpv_PartBaChild = 0;
@@ -204,25 +204,25 @@ namespace BRITETO.Printer
 
 
             tmpvSeri = 0;
-            tmpvPartBaAndQueryStatusA = new byte[tmpvBaLen + tmpvSeri];
+            tmpvPartBa = new byte[tmpvBaLen + tmpvSeri];
             tmpvSeri = 0;
             tmpv_PartBaParent = CV_PartBaParent_FILE;
             tmpv_PartBaChild = CV_PartBaChild_FILE__SET_LOAD_DATA;
             tmpv_PartBaType = CV_PartBaType_Request;
-            SetPartBa__Ralriza__Head(ref tmpvPartBaAndQueryStatusA, 0, tmpv_PartBaParent, tmpv_PartBaChild, tmpv_PartBaType);
+            SetPartBa__Ralriza__Head(ref tmpvPartBa, 0, tmpv_PartBaParent, tmpv_PartBaChild, tmpv_PartBaType);
             tmpvSeri = 3;
             // Package number and length are cast to 16 bits, so values above 65535 wrap without
             // error.
-            GlobalCmnVar.UInt16ToBytesA((ushort)(4 + tmpf_DataLen), ref tmpvPartBaAndQueryStatusA, tmpvSeri);
+            GlobalCmnVar.UInt16ToBytesA((ushort)(4 + tmpf_DataLen), ref tmpvPartBa, tmpvSeri);
             tmpvSeri = 5;
-            GlobalCmnVar.UInt16ToBytesA((ushort)(tmpf_PackageNo), ref tmpvPartBaAndQueryStatusA, tmpvSeri);
+            GlobalCmnVar.UInt16ToBytesA((ushort)(tmpf_PackageNo), ref tmpvPartBa, tmpvSeri);
             tmpvSeri = 7;
-            GlobalCmnVar.UInt16ToBytesA((ushort)(tmpf_DataLen), ref tmpvPartBaAndQueryStatusA, tmpvSeri);
+            GlobalCmnVar.UInt16ToBytesA((ushort)(tmpf_DataLen), ref tmpvPartBa, tmpvSeri);
             tmpvSeri = 9;
             // Throws if the source range is past the end of the data array.
-            Array.Copy(tmpf_DataAryByte, tmpf_DataStartIdx, tmpvPartBaAndQueryStatusA, tmpvSeri, tmpf_DataLen);
-            tmpf_bytes = new byte[tmpvPartBaAndQueryStatusA.Length];
-            Array.Copy(tmpvPartBaAndQueryStatusA, 0, tmpf_bytes, 0, tmpvPartBaAndQueryStatusA.Length);
+            Array.Copy(tmpf_DataAryByte, tmpf_DataStartIdx, tmpvPartBa, tmpvSeri, tmpf_DataLen);
+            tmpf_bytes = new byte[tmpvPartBa.Length];
+            Array.Copy(tmpvPartBa, 0, tmpf_bytes, 0, tmpvPartBa.Length);
         }
 
     }
