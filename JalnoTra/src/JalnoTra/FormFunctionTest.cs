@@ -404,7 +404,7 @@ public partial class FormFunctionTest : Form
 			{
 				// This check only applies to COM ports, and only when the marker file is present.
 				if (!zB && File.Exists("C:\\xx20190807083000__20201110_142501.txt")&& printer.PortType == "COM"
-					&& (","+"HM-A300S,").Contains(strPrinterName))
+					&& ",HM-A300S,".Contains(strPrinterName))
 				{
 					zoUpdateType = GlobalConstVar.FirmwareUpdateType_001;
 					zB = true;
@@ -537,8 +537,8 @@ public partial class FormFunctionTest : Form
 			}
 			else if (zoUpdateType == GlobalConstVar.FirmwareUpdateType_003)
 			{
-				bool zoNeed = printer.IsPortOpen;
-				if (!zoNeed)
+				bool zoWasOpen = printer.IsPortOpen;
+				if (!zoWasOpen)
 				{
 					printer.OpenPort();
 				}
@@ -547,7 +547,7 @@ public partial class FormFunctionTest : Form
 
 				// The port is only closed again here when this method opened it. A port that was
 				// already open is left open, although the finally block still closes it.
-				if (!zoNeed && printer.IsPortOpen)
+				if (!zoWasOpen && printer.IsPortOpen)
 				{
 					printer.ClosePort();
 				}
@@ -695,7 +695,7 @@ public partial class FormFunctionTest : Form
 					if (methodTypeFlag.ToUpper() == Command_value_update_method.OTA_Image)
 					{
 						printer.SendCMD(0x7E); //进入OTA模式
-						new FormDFUUpdata(printer) { FileType = "YMode" }.ShowDialog();
+						new FormDFUUpdata(printer) { FileType = GlobalConstVar.CV_DownFileType__01_YMode }.ShowDialog();
 					}
 					else
 					{
@@ -729,8 +729,8 @@ public partial class FormFunctionTest : Form
 			}
 			else if (zoUpdateType == GlobalConstVar.FirmwareUpdateType_015)
 			{
-				Form_BritetoFirmware_DownStyle__01_P1_A zoFrmdFUUpdata = new Form_BritetoFirmware_DownStyle__01_P1_A(printer, GlobalConstVar.CV_DownFileType__03_P1_A);
-				zoFrmdFUUpdata.ShowDialog();
+				Form_BritetoFirmware_DownStyle__01_P1_A zoFrm = new Form_BritetoFirmware_DownStyle__01_P1_A(printer, GlobalConstVar.CV_DownFileType__03_P1_A);
+				zoFrm.ShowDialog();
 			}
 			else if (zoUpdateType == GlobalConstVar.FirmwareUpdateType_016)
 			{
@@ -786,7 +786,7 @@ public partial class FormFunctionTest : Form
 
 		var frm = new FormDFUUpdata(printer)
 		{
-			FileType = "YMode",
+			FileType = GlobalConstVar.CV_DownFileType__01_YMode,
 		};
 
 		frm.ShowDialog();

@@ -673,7 +673,7 @@ namespace JalnoTra
         /// </summary>
         private void tbxWriteRfid_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar == 8) || (e.KeyChar == 127))
+            if ((e.KeyChar == GlobalConstVar.CV_KeyChar_008_CBackSpace) || (e.KeyChar == GlobalConstVar.CV_KeyChar_127_CDel))
             {
                 return;
             }
