@@ -12,7 +12,7 @@ using Xunit;
 namespace JalnoTra.Tests
 {
     /// <summary>
-    /// The program's jobs through its main window and the stand-in printer: every dialog a
+    /// The program's actions through its main window and the stand-in printer: every dialog a
     /// button opens is recorded and closed by Ui.Run, after the test has read its settings.
     /// </summary>
     public class ProgramTests : IDisposable
@@ -84,7 +84,7 @@ namespace JalnoTra.Tests
             return bytes;
         }
 
-        // ---- one per job ----
+        // ---- one per action ----
 
         [Fact]
         public void ModelBoxListsTheBrandsModelsAndAddShowsTheAdvancedSettingsOfTheModel()

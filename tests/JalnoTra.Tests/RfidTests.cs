@@ -10,7 +10,7 @@ using Xunit;
 namespace JalnoTra.Tests
 {
     /// <summary>
-    /// The RFID dialog (job 9), driven through its buttons against the stand-in printer: each job
+    /// The RFID dialog, driven through its buttons against the stand-in printer: each action
     /// once, then the input it refuses and the replies it handles (ng, a reply that never comes).
     /// </summary>
     public class RfidTests : IDisposable
@@ -193,7 +193,7 @@ namespace JalnoTra.Tests
             Assert.Equal("", tip.Text);
         }
 
-        // ---- one test per job -----------------------------------------------------------
+        // ---- one test per action --------------------------------------------------------
 
         [Fact]
         public void Write_ReportsSuccessAndTheTagHoldsTheBytes()

@@ -14,8 +14,8 @@ using Xunit;
 namespace JalnoTra.Tests
 {
     /// <summary>
-    /// The settings form FormSetting_TP80BE (jobs 2 to 5) and the printer list that opens it,
-    /// driven through their buttons against the stand-in printer: each job once, then the
+    /// The settings form FormSetting_TP80BE and the printer list that opens it,
+    /// driven through their buttons against the stand-in printer: each action once, then the
     /// branches that can break (refused thresholds, model families, clamp bounds, the TP806L read).
     /// </summary>
     public class SettingsFormTests : IDisposable
@@ -111,7 +111,7 @@ namespace JalnoTra.Tests
             typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
         }
 
-        // ---- jobs ----
+        // ---- actions ----
 
         [Fact]
         public void ConfigureOpensTheSettingsFormForTheSelectedPrinter()
